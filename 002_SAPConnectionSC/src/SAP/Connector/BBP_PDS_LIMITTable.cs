@@ -1,0 +1,67 @@
+using System;
+
+using SAP.Connector;
+
+namespace SAP.Connector
+{
+    // RFC table wrapper for 'BBP_PDS_LIMIT'
+}
+namespace SAPConnectionSC
+{
+    [Serializable()]
+    public class BBP_PDS_LIMITTable: SAPTable
+    {
+		public override System.Type GetElementType()
+		{
+			return typeof(BBP_PDS_LIMIT);
+		}
+
+		public override object CreateNewRow()
+		{
+			return new BBP_PDS_LIMIT();
+		}
+		
+		public BBP_PDS_LIMIT this[int index] 
+		{
+			get
+			{
+				return (BBP_PDS_LIMIT) List[index]; 
+			}
+		
+			set
+			{
+				List[index] = value;
+			}
+		}
+		
+		public int Add(BBP_PDS_LIMIT value) 
+		{
+			return List.Add(value);
+		}
+		
+		public void Insert(int index, BBP_PDS_LIMIT value) 
+		{
+			List.Insert(index, value);
+		}
+		
+		public int IndexOf(BBP_PDS_LIMIT value) 
+		{
+			return List.IndexOf(value);
+		}
+		
+		public bool Contains(BBP_PDS_LIMIT value) 
+		{
+			return List.Contains(value);
+		}
+
+		public void Remove(BBP_PDS_LIMIT value) 
+		{
+			List.Remove(value);
+		}
+		
+		public void CopyTo(BBP_PDS_LIMIT[] array, int index)
+		{
+			List.CopyTo(array, index);
+		}
+    }
+}

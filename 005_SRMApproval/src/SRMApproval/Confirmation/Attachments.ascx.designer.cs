@@ -1,0 +1,10 @@
+namespace SRMApproval.Confirmation
+{
+    public partial class Attachments
+    {
+        protected global::Common.Web.Logic.Equal Equal91;
+        protected global::System.Web.UI.HtmlControls.HtmlGenericControl messages;
+        protected global::Common.Web.Logic.Equal Equal1;
+        protected global::System.Web.UI.WebControls.Repeater rptAttachments;
+    }
+}

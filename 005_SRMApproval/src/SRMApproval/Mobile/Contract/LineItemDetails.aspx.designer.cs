@@ -1,0 +1,21 @@
+namespace SRMApproval.Mobile.Contract
+{
+    public partial class LineItemDetails
+    {
+        protected global::Common.Web.Logic.Equal Equal8;
+        protected global::System.Web.UI.HtmlControls.HtmlGenericControl SCHeader;
+        protected global::System.Web.UI.HtmlControls.HtmlGenericControl divSummary;
+        protected global::Common.Web.Logic.Equal Equal7;
+        protected global::Common.Web.Logic.Equal Equal2;
+        protected global::Common.Web.Logic.Equal Equal9;
+        protected global::Common.Web.Logic.Equal Equal5;
+        protected global::Common.Web.Logic.Equal Equal4;
+        protected global::Common.Web.Logic.Equal Equal3;
+        protected global::Common.Web.Logic.Equal Equal1;
+        protected global::Common.Web.Logic.Equal lgcNotes;
+        protected global::Common.Web.Logic.Equal chkAttach;
+        protected global::System.Web.UI.HtmlControls.HtmlGenericControl Div1;
+        protected global::System.Web.UI.HtmlControls.HtmlGenericControl div2;
+        protected global::System.Web.UI.WebControls.Repeater rptAttachments;
+    }
+}

@@ -1,0 +1,58 @@
+using System;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Web.UI.HtmlControls;
+using System.Xml.XPath;
+using System.Xml.Serialization;
+using System.Xml.Schema;
+
+using Express.Common.Web.Helper;
+using Express.Common.Web.InputControls;
+using Express.Common.Web.UiHelper;
+using ExpressApproval.Web.Helper;
+using ExpressApproval.BLayer.Helper;
+
+namespace SRMApproval.Mobile.PurchaseOrder
+{
+    public partial class Notes : WorkflowApprovalPage
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            WorkflowItemId = Request.QueryString.Get("WorkflowItemId");
+            ParentGuid = Request.QueryString.Get("ParentGuid");
+            Level = Request.QueryString.Get("Level");
+            CurrentStatelessPage = int.Parse(Request.QueryString.Get("Page").ToString());
+            if (IsPostBack)
+                return;
+            if (UserQueueItem != null)
+            {
+                if (SRMPurchaseOrderDetails == null)
+                    SRMPurchaseOrderDetails = new SRMPurchaseOrder(UserQueueItem.WorkflowItemId, UserQueueItem.ItemId);
+                lblApprovalNotes.Text = SRMPurchaseOrderDetails.ApprovalNotes(ParentGuid);
+                lblInternalNotes.Text = SRMPurchaseOrderDetails.InternalNotes(ParentGuid);
+            }
+        }
+
+        #region PageData
+        public string ParentGuid
+        {
+            get { return (string)PageStore[this, "ParentGuid"]; }
+            set { PageStore[this, "ParentGuid"] = value; }
+        }
+        public string Level
+        {
+            get { return (string)PageStore[this, "Level"]; }
+            set { PageStore[this, "Level"] = value; }
+        }
+        #endregion
+
+        public SRMPurchaseOrder SRMPurchaseOrderDetails {
+            get { return (SRMPurchaseOrder)Session["SRMPurchaseOrderDetails"]; }
+            set { Session["SRMPurchaseOrderDetails"] = value; }
+        }		
+		
+    }
+}
