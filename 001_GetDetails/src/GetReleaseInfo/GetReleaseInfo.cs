@@ -5,6 +5,7 @@ namespace GetReleaseInfo
     using System.Web.Services;
     using System.Web.Services.Protocols;
     using SAP.Connector;
+    using BAPIRETURNTable = GetDetails.BAPIRETURNTable;
     
     
     [WebServiceBindingAttribute(Name="", Namespace="urn:sap-com:document:sap:rfc:functions")]

@@ -7,6 +7,7 @@
 namespace BapiGetItems
 {
     using System;
+    using BAPIRETURN = ReleasePO.BAPIRETURN;
     
     
     // This class allows you to handle the BAPIRETURN Structures as rows in a table

@@ -5,6 +5,7 @@
 using System;
 using System.Xml.Serialization;
 using SAP.Connector;
+using BAPIESLLTX = SapConnector.BAPIESLLTX;
 
 namespace GetPRDetails 
 {

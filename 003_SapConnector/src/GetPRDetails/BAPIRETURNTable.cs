@@ -7,6 +7,7 @@ using System;
 using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
+using BAPIRETURN = GetDetails.BAPIRETURN;
 
 namespace GetPRDetails
 {

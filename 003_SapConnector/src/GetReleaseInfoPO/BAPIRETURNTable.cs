@@ -9,6 +9,7 @@ namespace GetReleaseInfoPO
     using System.Web.Services;
     using System.Xml.Serialization;
     using SAP.Connector;
+    using BAPIRETURN = ReleasePO.BAPIRETURN;
 
 [System.Serializable()]
 public class BAPIRETURNTable : SAPTable {

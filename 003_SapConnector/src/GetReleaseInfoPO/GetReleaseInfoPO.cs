@@ -6,6 +6,7 @@ namespace GetReleaseInfoPO
     using System.Xml.Serialization;
     using System.Xml.Schema;
     using SAP.Connector;
+    using BAPIRLGNPO = GetReleaseInfo.BAPIRLGNRQ;
     
     
     /// <summary>

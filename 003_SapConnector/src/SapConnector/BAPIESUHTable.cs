@@ -4,6 +4,7 @@
  */
 using System;
 using SAP.Connector;
+using BAPIESUH = GetPRDetails.BAPIESUH;
 
 namespace SapConnector {
     [Serializable()]

@@ -4,6 +4,7 @@
  */
 using System;
 using SAP.Connector;
+using BAPIRETURN = ReleasePO.BAPIRETURN;
 
 namespace SapConnector
 {
