@@ -89,6 +89,7 @@ namespace SapServer
             BaseUrl = "http://127.0.0.1:" + port + "/";
             listener.Prefixes.Add(BaseUrl);
             Workflow.Register(this);
+            Purchasing.Register(this);
         }
 
         public void Register(string function, Action<Call> handler)
@@ -151,7 +152,7 @@ namespace SapServer
                 catch (AbapException e)
                 {
                     response.StatusCode = 500;
-                    answer = new XElement(Soap + "Fault", new XElement("faultcode", "SOAP-ENV:Client"), new XElement("faultstring", e.Message));
+                    answer = new XElement(Soap + "Fault", new XElement("faultcode", "SOAP-ENV:Client"), new XElement("faultstring", e.Message), new XElement("detail"));
                 }
                 XDocument envelope = new XDocument(new XElement(Soap + "Envelope",
                     new XAttribute(XNamespace.Xmlns + "SOAP-ENV", Soap), new XAttribute(XNamespace.Xmlns + "rfc", Rfc),

@@ -1,0 +1,211 @@
+using System.Linq;
+using System.Web.Services.Protocols;
+using Xunit;
+
+namespace SRMApproval.Tests
+{
+    /// <summary>The requisition (part 001) and purchase order (part 003) proxies against the SAP stand-in.</summary>
+    public class PurchasingTests : System.IDisposable
+    {
+        readonly SapStandIn sap = new SapStandIn();
+        readonly string connection;
+
+        public PurchasingTests()
+        {
+            connection = sap.Connection("JSMITH", "welcome1");
+        }
+
+        public void Dispose()
+        {
+            sap.Dispose();
+        }
+
+        GetDetails.BAPIEBANTable RequisitionItems(string number, out GetDetails.BAPIRETURNTable messages)
+        {
+            var items = new GetDetails.BAPIEBANTable();
+            var accounts = new GetDetails.BAPIEBKNTable();
+            var contractLimits = new GetDetails.BAPIESUCTable();
+            var limits = new GetDetails.BAPIESUHTable();
+            var services = new GetDetails.BAPIESLLTable();
+            var serviceTexts = new GetDetails.BAPIESLLTXTable();
+            var serviceAccounts = new GetDetails.BAPIESKLTable();
+            var texts = new GetDetails.BAPIEBANTXTable();
+            messages = new GetDetails.BAPIRETURNTable();
+            new GetDetails.GetDetails(connection).Bapi_Requisition_Getdetail("X", "X", number, "", "", ref accounts, ref contractLimits, ref items,
+                ref limits, ref services, ref serviceTexts, ref serviceAccounts, ref texts, ref messages);
+            return items;
+        }
+
+        string[] ItemsToRelease(string group, string code)
+        {
+            var items = new GetItemsRelease.BAPIEBANCTable();
+            var messages = new GetItemsRelease.BAPIRETURNTable();
+            new GetItemsRelease.GetItemsRelease(connection).Bapi_Requisition_Getitemsrel("X", code, group, ref items, ref messages);
+            return items.Cast<GetItemsRelease.BAPIEBANC>().Select(i => i.Preq_No + "/" + i.Preq_Item).ToArray();
+        }
+
+        ReleaseLine.BAPIRETURN ReleaseItem(string number, string item, string code, out string status)
+        {
+            string indicator;
+            var messages = new ReleaseLine.BAPIRETURNTable();
+            new ReleaseLine.ReleaseLine(connection).Bapi_Requisition_Release(item, "", number, code, "", out indicator, out status, ref messages);
+            return messages[0];
+        }
+
+        string[] OrdersToRelease(string code)
+        {
+            var addresses = new BapiRelease.BAPIEKANTable();
+            var newAddresses = new BapiRelease.BAPIADDRESSTable();
+            var headers = new BapiRelease.BAPIEKKOTable();
+            var items = new BapiRelease.BAPIEKPOTable();
+            var messages = new BapiRelease.BAPIRETURNTable();
+            new BapiRelease.BapiRelease(connection).Bapi_Po_Get_List("X", code, "01", ref addresses, ref newAddresses, ref headers, ref items, ref messages);
+            return headers.Cast<BapiRelease.BAPIEKKO>().Select(h => h.Po_Number).ToArray();
+        }
+
+        string ReleaseOrder(string number, string code, string useExceptions, out ReleasePO.BAPIRETURNTable messages)
+        {
+            string indicator, status;
+            int rc;
+            messages = new ReleasePO.BAPIRETURNTable();
+            new ReleasePO.ReleasePO(connection).Bapi_Po_Release("", code, number, useExceptions, out indicator, out status, out rc, ref messages);
+            return rc == 0 ? status + "/" + indicator : null;
+        }
+
+        [Fact]
+        public void RequisitionDetailAndUnknownRequisition()
+        {
+            GetDetails.BAPIRETURNTable messages;
+            var items = RequisitionItems("10000001", out messages);
+            Assert.Equal(new[] { "Laptop 14 inch", "Docking station" }, items.Cast<GetDetails.BAPIEBAN>().Select(i => i.Short_Text));
+            Assert.Equal("RBROWN", items[0].Created_By);
+            Assert.Equal(1150m, items[0].C_Amt_Bapi);
+            Assert.Equal("X", items[0].Rel_Ind);
+            RequisitionItems("0019999999", out messages);
+            Assert.Equal("E", messages[0].Type);
+        }
+
+        [Fact]
+        public void ItemsForReleaseFollowTheStrategy()
+        {
+            Assert.Equal(new[] { "0010000001/00010", "0010000001/00020" }, ItemsToRelease("02", "10"));
+            Assert.Equal(new[] { "0010000002/00010" }, ItemsToRelease("02", "20"));
+            Assert.Empty(ItemsToRelease("01", "10"));
+        }
+
+        [Fact]
+        public void RequisitionReleaseInfo()
+        {
+            var general = new GetReleaseInfo.BAPIRLGNRQTable();
+            var posted = new GetReleaseInfo.BAPIRLCORQTable();
+            var final = new GetReleaseInfo.BAPIRLCORQTable();
+            var prerequisites = new GetReleaseInfo.BAPIRLCORQTable();
+            var messages = new GetDetails.BAPIRETURNTable();
+            new GetReleaseInfo.GetReleaseInfo(connection).Bapi_Requisition_Getrelinfo("00010", "0010000002", "20", ref general, ref posted, ref final, ref prerequisites, ref messages);
+            Assert.Equal("R1", general[0].Rel_Strat);
+            Assert.Equal("Director", general[0].Rel_Cod_Tx);
+            Assert.Equal("10", posted[0].Rel_Code1);
+            Assert.Equal("10", prerequisites[0].Rel_Code1);
+            Assert.Equal("20", final[0].Rel_Code1);
+        }
+
+        [Fact]
+        public void ReleaseFollowsOrderAndPrerequisitesUpToTheFinalRelease()
+        {
+            string status;
+            Assert.Contains("PREREQUISITE_FAIL", ReleaseItem("0010000001", "00010", "20", out status).Message);
+            Assert.Equal("S", ReleaseItem("0010000001", "00010", "10", out status).Type);
+            Assert.Equal("X ", status);
+            Assert.Contains("RELEASE_ALREADY_POSTED", ReleaseItem("0010000001", "00010", "10", out status).Message);
+            Assert.Equal("S", ReleaseItem("0010000001", "00010", "20", out status).Type);
+            GetDetails.BAPIRETURNTable messages;
+            var items = RequisitionItems("0010000001", out messages);
+            Assert.Equal("XX", items[0].Rel_Status);
+            Assert.Equal("2", items[0].Rel_Ind);
+            Assert.Equal(" ", items[1].Rel_Status.Substring(0, 1));
+        }
+
+        [Fact]
+        public void ReleaseOfTheWholeRequisition()
+        {
+            string indicator, status;
+            var messages = new ReleasePR.BAPIRETURNTable();
+            new ReleasePR.ReleasePR(connection).Bapi_Requisition_Release_Gen("", "0010000001", "10", out indicator, out status, ref messages);
+            Assert.Equal("S", messages[0].Type);
+            Assert.Empty(ItemsToRelease("02", "10"));
+            Assert.Equal(new[] { "0010000001/00010", "0010000001/00020", "0010000002/00010" }, ItemsToRelease("02", "20"));
+        }
+
+        [Fact]
+        public void RejectedRequisitionItemsLeaveTheRelease()
+        {
+            var rows = new GetDetails.Z10SS_TAB_PUR_REQ_REJECT();
+            var texts = new PR_REJECT.TSFOTABL { "Not in budget" };
+            rows.Add(new PR_REJECT.Z10SS_STR_PUR_REQ_REJECT { Preq_Item = "00020", Preq_Item_Text = texts });
+            rows.Add(new PR_REJECT.Z10SS_STR_PUR_REQ_REJECT { Preq_Item = "00090", Preq_Item_Text = new PR_REJECT.TSFOTABL() });
+            var messages = new GetDetails.BAPIRET2_T();
+            new PR_REJECT.PR_REJECT(connection).Z_10ss_Preq_Item_Reject("08", "0010000001", rows, ref messages);
+            Assert.Equal(new[] { "S", "E" }, messages.Cast<PR_REJECT.BAPIRET2>().Select(m => m.Type));
+            Assert.Equal(new[] { "0010000001/00010" }, ItemsToRelease("02", "10"));
+            GetDetails.BAPIRETURNTable returned;
+            Assert.Equal("08", RequisitionItems("0010000001", out returned)[1].Proc_Stat);
+        }
+
+        [Fact]
+        public void OrderListsFollowTheStrategy()
+        {
+            Assert.Equal(new[] { "4500000011" }, OrdersToRelease("B1"));
+            Assert.Equal(new[] { "4500000012" }, OrdersToRelease("M1"));
+            var headers = new BapiGetItems.BAPIEKKOLTable();
+            var items = new BapiGetItems.BAPIEKPOCTable();
+            var messages = new BapiGetItems.BAPIRETURNTable();
+            new BapiGetItems.BapiGetItems(connection).Bapi_Po_Getitemsrel("X", "B1", "01", ref headers, ref items, ref messages);
+            Assert.Equal("Office Supplies Ltd", headers[0].Vend_Name);
+            Assert.Equal(new[] { "Printer paper A4", "Toner cartridge" }, items.Cast<BapiGetItems.BAPIEKPOC>().Select(i => i.Short_Text));
+        }
+
+        [Fact]
+        public void OrderReleaseInfo()
+        {
+            GetReleaseInfo.BAPIRLGNRQ general;
+            GetReleaseInfoPO.BAPIRLCOPO posted, prerequisites;
+            var final = new GetReleaseInfoPO.BAPIRLCOPOTable();
+            var messages = new GetReleaseInfoPO.BAPIRETURNTable();
+            new GetReleaseInfoPO.GetReleaseInfoPO(connection).Bapi_Po_Getrelinfo("D1", "4500000012", out general, out posted, out prerequisites, ref final, ref messages);
+            Assert.Equal("P1", general.Rel_Strat);
+            Assert.Equal("B1", posted.Rel_Code1);
+            Assert.Equal("Buyer", posted.Rel_Cd_Tx1);
+            Assert.Equal(new[] { "B1", "M1" }, new[] { prerequisites.Rel_Code1, prerequisites.Rel_Code2 });
+            Assert.Equal("D1", final[0].Rel_Code1);
+        }
+
+        [Fact]
+        public void OrderReleaseRaisesTheNamedExceptions()
+        {
+            ReleasePO.BAPIRETURNTable messages;
+            Assert.Equal(ReleasePO.ReleasePO.Prerequisite_Fail, Assert.Throws<SoapException>(() => ReleaseOrder("4500000012", "D1", null, out messages)).Message);
+            Assert.Equal(ReleasePO.ReleasePO.Release_Already_Posted, Assert.Throws<SoapException>(() => ReleaseOrder("4500000012", "B1", "X", out messages)).Message);
+            Assert.Equal(ReleasePO.ReleasePO.Document_Not_Found, Assert.Throws<SoapException>(() => ReleaseOrder("4500009999", "B1", null, out messages)).Message);
+            Assert.Null(ReleaseOrder("4500000012", "ZZ", "", out messages));
+            Assert.Contains("RESPONSIBILITY_FAIL", messages[0].Message);
+            Assert.Equal("XX /B", ReleaseOrder("4500000012", "M1", null, out messages));
+            Assert.Equal("XXX/R", ReleaseOrder("4500000012", "D1", null, out messages));
+            Assert.Empty(OrdersToRelease("D1"));
+        }
+
+        [Fact]
+        public void RejectedOrderLeavesTheRelease()
+        {
+            po_reject.BAPIRET2 result;
+            var comments = new po_reject.TLINE_T();
+            comments.Add(new po_reject.TLINE { Tdformat = "*", Tdline = "Wrong vendor" });
+            new po_reject.po_reject(connection).Z_10ss_Po_Reject("4500000011", out result, ref comments);
+            Assert.Equal("S", result.Type);
+            Assert.Empty(OrdersToRelease("B1"));
+            lock (sap.Server.State)
+                Assert.Equal("Wrong vendor", (string)sap.Server.State.Descendants("purchaseorder").First().Attribute("comments"));
+            new po_reject.po_reject(connection).Z_10ss_Po_Reject("4500009999", out result, ref comments);
+            Assert.Equal("E", result.Type);
+        }
+    }
+}
