@@ -12,15 +12,16 @@ namespace SRMApproval.Tests
 
         public SapStandIn()
         {
-            for (Port = 8000 + new Random().Next(100); ; Port = 8000 + (Port - 7999) % 100)
+            for (int attempt = 0; ; attempt++)
             {
+                Port = 8000 + new Random().Next(100);
                 try
                 {
                     Server = new Server(Port, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "sapdata.xml"));
                     Server.Start();
                     return;
                 }
-                catch (System.Net.HttpListenerException)
+                catch (Exception) when (attempt < 200)
                 {
                 }
             }

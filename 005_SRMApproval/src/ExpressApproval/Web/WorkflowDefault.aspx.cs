@@ -55,7 +55,7 @@ namespace ExpressApproval.Web
 		protected HtmlAnchor ViewAll;
 		protected global::Common.Web.Logic.Equal Equal7;
 		protected global::Common.Web.Logic.Equal Equal6;
-		protected DropDownList cboDelegateList;
+		protected System.Web.UI.WebControls.DropDownList cboDelegateList;
 		protected GridView grdItems;
 		protected global::Common.Web.Logic.Equal eqHasRecords2;
 		protected HtmlGenericControl pager;
