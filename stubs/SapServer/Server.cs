@@ -90,7 +90,7 @@ namespace SapServer
             listener.Prefixes.Add(BaseUrl);
             Workflow.Register(this);
             Purchasing.Register(this);
-            Dictionary.Register(this);
+            Basis.Register(this);
         }
 
         public void Register(string function, Action<Call> handler)

@@ -30,6 +30,13 @@ namespace SapServer
             server.Register("SAP_WAPI_FORWARD_WORKITEM", call => WithItem(server, call, wi => Forward(server, call, wi)));
             server.Register("SAP_WAPI_RESERVE_WORKITEM", call => WithItem(server, call, wi => Reserve(call, wi)));
             server.Register("SAP_WAPI_RESUBMIT_WORKITEM", call => WithItem(server, call, wi => Resubmit(call, wi)));
+            server.Register("SAP_WAPI_WORKITEMS_TO_OBJECT", call =>
+            {
+                call.Set("RETURN_CODE", 0);
+                call.Set("WORKLIST", server.State.Elements("workitems").Elements("workitem")
+                    .Where(wi => (string)wi.Attribute("objtype") == call["OBJTYPE"] && (string)wi.Attribute("objkey") == call["OBJKEY"]).Select(Header));
+            });
+            server.Register("SAP_WAPI_WRITE_CONTAINER", call => WriteContainer(server, call));
         }
 
         public static XElement FindItem(Server server, string id)
@@ -81,21 +88,26 @@ namespace SapServer
             string user = call.User("USER");
             call.Set("RETURN_CODE", 0);
             call.Set("WORKLIST", server.State.Elements("workitems").Elements("workitem")
-                .Where(wi => IsOpen(wi) && Agents(wi).Contains(user))
-                .Select(wi => new XElement("item",
-                    new XElement("WI_ID", wi.Attribute("id").Value),
-                    new XElement("WI_TYPE", (string)wi.Attribute("type") ?? "W"),
-                    new XElement("WI_CREATOR", (string)wi.Attribute("creator")),
-                    new XElement("WI_LANG", "E"),
-                    new XElement("WI_TEXT", (string)wi.Attribute("text")),
-                    new XElement("WI_CD", (string)wi.Attribute("cd")),
-                    new XElement("WI_CT", (string)wi.Attribute("ct")),
-                    new XElement("WI_RH_TASK", (string)wi.Attribute("task")),
-                    new XElement("WI_PRIO", (string)wi.Attribute("prio")),
-                    new XElement("WI_AAGENT", (string)wi.Attribute("actualagent")),
-                    new XElement("WI_FORW_BY", (string)wi.Attribute("forwardedby")),
-                    new XElement("WI_STAT", Status(wi)),
-                    new XElement("STATUSTEXT", StatusTexts[Status(wi)]))));
+                .Where(wi => IsOpen(wi) && Agents(wi).Contains(user)).Select(Header));
+        }
+
+        /// <summary>The work item's header, an SWR_WIHDR row.</summary>
+        static XElement Header(XElement wi)
+        {
+            return new XElement("item",
+                new XElement("WI_ID", wi.Attribute("id").Value),
+                new XElement("WI_TYPE", (string)wi.Attribute("type") ?? "W"),
+                new XElement("WI_CREATOR", (string)wi.Attribute("creator")),
+                new XElement("WI_LANG", "E"),
+                new XElement("WI_TEXT", (string)wi.Attribute("text")),
+                new XElement("WI_CD", (string)wi.Attribute("cd")),
+                new XElement("WI_CT", (string)wi.Attribute("ct")),
+                new XElement("WI_RH_TASK", (string)wi.Attribute("task")),
+                new XElement("WI_PRIO", (string)wi.Attribute("prio")),
+                new XElement("WI_AAGENT", (string)wi.Attribute("actualagent")),
+                new XElement("WI_FORW_BY", (string)wi.Attribute("forwardedby")),
+                new XElement("WI_STAT", Status(wi)),
+                new XElement("STATUSTEXT", StatusTexts[Status(wi)]));
         }
 
         static XElement Detail(XElement wi)
@@ -195,6 +207,29 @@ namespace SapServer
                 wi.SetAttributeValue("actualagent", user);
                 SetStatus(call, wi, "SELECTED");
             }
+        }
+
+        /// <summary>Sets the elements in the container of a work item or of a workflow (a work item's top).</summary>
+        static void WriteContainer(Server server, Call call)
+        {
+            string id = call["WORKITEM_ID"].TrimStart('0');
+            if (!server.State.Elements("workitems").Elements("workitem").Any(w => ((string)w.Attribute("id")).TrimStart('0') == id || ((string)w.Attribute("top") ?? "").TrimStart('0') == id))
+            {
+                Fail(call, "Work item " + call["WORKITEM_ID"] + " does not exist");
+                return;
+            }
+            XElement containers = server.State.Element("containers") ?? new XElement("containers");
+            if (containers.Parent == null)
+                server.State.Add(containers);
+            XElement container = containers.Elements("container").FirstOrDefault(c => (string)c.Attribute("id") == id);
+            if (container == null)
+                containers.Add(container = new XElement("container", new XAttribute("id", id)));
+            foreach (XElement row in call.Rows("SIMPLE_CONTAINER"))
+            {
+                container.Elements("element").Where(e => (string)e.Attribute("name") == (string)row.Element("ELEMENT")).Remove();
+                container.Add(new XElement("element", new XAttribute("name", (string)row.Element("ELEMENT")), new XAttribute("value", (string)row.Element("VALUE") ?? "")));
+            }
+            call.Set("RETURN_CODE", 0);
         }
 
         static void Resubmit(Call call, XElement wi)

@@ -62,10 +62,13 @@ namespace SRMApproval.Tests
         [Fact]
         public void AllItemsAreForAdmins()
         {
-            Page page = SignedIn("ADMIN", "admin1").Get("Default.aspx?Tab=SystemQueue");
+            Browser admin = SignedIn("ADMIN", "admin1");
+            Page page = admin.Get("Default.aspx?Tab=SystemQueue");
             Assert.Contains("workflow items awaiting approval in SRM Approval", page.Text);
             Assert.Contains("Assigned to", page.Text);
-            Assert.Contains("Mary Jones", page.Text);
+            string all = admin.Get("Default.aspx?Mode=Excel").Text;
+            Assert.Contains("Approve contract 4400000401 Mary Jones", all);
+            Assert.Contains("Approve shopping cart 1000000101 John Smith", all);
             Assert.DoesNotContain("All items", SignedIn("MJONES", "welcome2").Get("Default.aspx").Text);
         }
 

@@ -56,6 +56,20 @@ namespace BLayer
             return new List<UserQueue>(queue);
         }
 
+        /// <summary>Takes a work item that was decided or forwarded out of every cached queue.</summary>
+        internal static void Forget(string workflowItemId)
+        {
+            lock (sync)
+                foreach (List<UserQueue> queue in queues.Values)
+                    queue.RemoveAll(q => q.WorkflowItemId == workflowItemId);
+        }
+
+        /// <summary>The type of the work item's leading object, as SAP gives it to the user.</summary>
+        public string GetUnknownBusType(string sapUserName, string workflowItemId)
+        {
+            return LeadingObject(workflowItemId, sapUserName).Object_Typ;
+        }
+
         internal static List<UserQueue> GetAllQueues()
         {
             lock (sync)
@@ -80,30 +94,32 @@ namespace BLayer
             }
             return worklist.Cast<SWR_WIHDR>().Select(wi =>
             {
-                SWR_OBJECT leading = LeadingObject(wi.Wi_Id);
+                SWR_OBJECT leading;
+                lock (sync)
+                    objects.TryGetValue(wi.Wi_Id, out leading);
+                if (leading == null)
+                {
+                    leading = LeadingObject(wi.Wi_Id, string.Empty);
+                    lock (sync)
+                        objects[wi.Wi_Id] = leading;
+                }
                 return new UserQueue(user.UserId, wi, leading.Object_Typ, leading.Object_Id);
             }).ToList();
         }
 
-        /// <summary>The leading object of a work item; read once, it does not change.</summary>
-        static SWR_OBJECT LeadingObject(string workflowItemId)
+        /// <summary>The leading object of a work item (the queues keep it: it does not change).</summary>
+        static SWR_OBJECT LeadingObject(string workflowItemId, string sapUserName)
         {
             SWR_OBJECT leading;
-            lock (sync)
-                if (objects.TryGetValue(workflowItemId, out leading))
-                    return leading;
             SWR_OBJ_2 leading2;
             int rc;
             GetObjects.SWR_MESSAGTable lines = new GetObjects.SWR_MESSAGTable();
             GetObjects.SWR_MSTRUCTable structs = new GetObjects.SWR_MSTRUCTable();
             SWR_OBJECTTable all = new SWR_OBJECTTable();
             SWR_OBJ_2Table all2 = new SWR_OBJ_2Table();
-            new Get_Objects(SapLogon.ServiceConnection).Sap_Wapi_Get_Objects("E", string.Empty, workflowItemId, out leading, out leading2, out rc,
+            new Get_Objects(SapLogon.ServiceConnection).Sap_Wapi_Get_Objects("E", sapUserName, workflowItemId, out leading, out leading2, out rc,
                 ref lines, ref structs, ref all, ref all2);
-            leading = leading ?? new SWR_OBJECT();
-            lock (sync)
-                objects[workflowItemId] = leading;
-            return leading;
+            return leading ?? new SWR_OBJECT();
         }
     }
 }

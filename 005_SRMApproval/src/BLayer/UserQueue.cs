@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using BLayerCommon;
 using ExpressApproval.BLayer;
 using SAP_WAPI_CREATE_WORKLIST;
+using WAPI_GET_WORKITEM_DETAIL;
 
 namespace BLayer
 {
@@ -45,6 +46,34 @@ namespace BLayer
 
         /// <summary>The work item's header as the worklist gives it.</summary>
         public SWR_WIHDR WorkflowItem { get; private set; }
+
+        string parentItemId;
+
+        /// <summary>The workflow the item is a step of (its top work item), read from SAP once.</summary>
+        public string ParentItemId
+        {
+            get
+            {
+                if (parentItemId == null)
+                {
+                    SWR_WIDTL detail = ReadDetail(WorkflowItemId);
+                    parentItemId = detail == null ? string.Empty : detail.Top_Wi_Id;
+                }
+                return parentItemId;
+            }
+        }
+
+        /// <summary>The work item's detail as SAP has it now; null when SAP does not know it.</summary>
+        public static SWR_WIDTL ReadDetail(string workflowItemId)
+        {
+            int rc;
+            SWR_WIDTL detail;
+            WAPI_GET_WORKITEM_DETAIL.SWR_MESSAGTable lines = new WAPI_GET_WORKITEM_DETAIL.SWR_MESSAGTable();
+            WAPI_GET_WORKITEM_DETAIL.SWR_MSTRUCTable structs = new WAPI_GET_WORKITEM_DETAIL.SWR_MSTRUCTable();
+            new WAPI_GET_WORKITEM_DETAIL.WAPI_GET_WORKITEM_DETAIL(SapLogon.ServiceConnection).Sap_Wapi_Get_Workitem_Detail("E", string.Empty, workflowItemId,
+                out rc, out detail, ref lines, ref structs);
+            return rc == 0 ? detail : null;
+        }
 
         public bool RejectionCommentsRequired
         {

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
 using System.Text;
@@ -7,18 +8,20 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using BLayerCommon;
+using Common.Utility;
 
 namespace Express.Common.Web.Helper
 {
-    /// <summary>Base of the site's pages: the signed-in user's queue tabs, paging and the page store.</summary>
+    /// <summary>Base of the site's pages: the signed-in user's queue tabs, paging, the page store and the messages for the user.</summary>
     public class ExpressPage : Page
     {
         PageStore pageStore;
+        readonly List<ValidationMsg> messages = new List<ValidationMsg>();
 
         /// <summary>Values kept across postbacks of this page.</summary>
         public PageStore PageStore
         {
-            get { return pageStore ?? (pageStore = new PageStore(ViewState)); }
+            get { return pageStore ?? (pageStore = new PageStore(Session, GetType().FullName)); }
         }
 
         /// <summary>The site's root path, ending in /.</summary>
@@ -30,6 +33,49 @@ namespace Express.Common.Web.Helper
         public string ApplicationName
         {
             get { return ConfigurationManager.AppSettings["ApplicationName"]; }
+        }
+
+        /// <summary>Adds the messages of an action to the page's messages.</summary>
+        public List<ValidationMsg> ValidationMessages
+        {
+            set
+            {
+                if (value != null)
+                    messages.AddRange(value);
+            }
+        }
+
+        public void AddError(string message)
+        {
+            messages.Add(new ValidationMsg(message));
+        }
+
+        public bool HasValidationMessages
+        {
+            get { return messages.Count > 0; }
+        }
+
+        public bool HasErrorMessages
+        {
+            get { return messages.Exists(m => m.IsError); }
+        }
+
+        /// <summary>Shows the page's messages in the element; without any, the success message if there is one.</summary>
+        public void WriteValidationMsg(HtmlGenericControl target, string successMessage)
+        {
+            WriteValidationMsg(target, messages, successMessage);
+        }
+
+        public static void WriteValidationMsg(HtmlGenericControl target, List<ValidationMsg> list, string successMessage)
+        {
+            StringBuilder html = new StringBuilder();
+            foreach (ValidationMsg message in list)
+                html.Append("<li class=\"" + (message.IsError ? "error" : "note") + "\">" + HttpUtility.HtmlEncode(message.Message) + "</li>");
+            if (html.Length > 0)
+                target.InnerHtml = "<ul>" + html + "</ul>";
+            else if (!string.IsNullOrEmpty(successMessage))
+                target.InnerHtml = "<p class=\"success\">" + HttpUtility.HtmlEncode(successMessage) + "</p>";
+            target.Visible = target.InnerHtml.Length > 0;
         }
 
         public int CurrentPage
@@ -83,7 +129,7 @@ namespace Express.Common.Web.Helper
         }
 
         /// <summary>The users who let the signed-in user see their queue.</summary>
-        DataRow[] Delegations
+        protected DataRow[] Delegations
         {
             get { return LookupCache.Profile.tblDelegate.Select("DelegateUserId=" + UserSession.UserDetails.UserId); }
         }

@@ -1,0 +1,53 @@
+namespace Common.Web.InputControls
+{
+    /// <summary>
+    /// A text box that checks what was typed: a Required box must not be empty, and the text may
+    /// hold at most MaxLength characters (0: no limit). Caption names the box in the reason.
+    /// </summary>
+    public class TextBox : System.Web.UI.WebControls.TextBox
+    {
+        public bool Required { get; set; }
+
+        public string Caption { get; set; }
+
+        public bool IsValidData
+        {
+            get { return ValidDataErrorReason == null; }
+        }
+
+        /// <summary>Why the text is not valid; null when it is.</summary>
+        public string ValidDataErrorReason
+        {
+            get
+            {
+                if (Required && Text.Trim().Length == 0)
+                    return "Please enter " + (Caption ?? "a value") + ".";
+                if (MaxLength > 0 && Text.Length > MaxLength)
+                    return (Caption ?? "The text") + " may hold at most " + MaxLength + " characters.";
+                return null;
+            }
+        }
+    }
+
+    /// <summary>A TextBox of several lines.</summary>
+    public class TextArea : TextBox
+    {
+        public TextArea()
+        {
+            TextMode = System.Web.UI.WebControls.TextBoxMode.MultiLine;
+        }
+    }
+
+    public class DropDownList : System.Web.UI.WebControls.DropDownList
+    {
+    }
+
+    /// <summary>Writes its text, HTML-encoded.</summary>
+    public class Write : System.Web.UI.WebControls.Literal
+    {
+        public Write()
+        {
+            Mode = System.Web.UI.WebControls.LiteralMode.Encode;
+        }
+    }
+}
