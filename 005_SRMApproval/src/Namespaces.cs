@@ -8,3 +8,4 @@ namespace ExpressApproval.Web.Helper.Reporting { }
 namespace Common.Web.Configuration { }
 namespace Common.Web.Core { }
 namespace ExpressApproval.BLayer.Helper { }
+namespace Express.Common.Web.UiHelper { }

@@ -18,7 +18,7 @@ namespace SapServer
         {
             server.Register("BAPI_REQUISITION_GETDETAIL", call => RequisitionDetail(server, call));
             server.Register("BAPI_REQUISITION_GETITEMSREL", call => call.Set("REQUISITION_ITEMS",
-                Requisitions(server).SelectMany(r => r.Elements("item").Where(i => WaitsFor(server, r, i, call["REL_GROUP"], call["REL_CODE"]))
+                Requisitions(server).SelectMany(r => r.Elements("item").Where(i => WaitsFor(server, call, r, i))
                     .Select(i => RequisitionItem(server, r, i)))));
             server.Register("BAPI_REQUISITION_GETRELINFO", call => RequisitionReleaseInfo(server, call));
             server.Register("BAPI_REQUISITION_RELEASE", call => ReleaseRequisition(server, call, false));
@@ -90,10 +90,19 @@ namespace SapServer
             return null;
         }
 
-        static bool WaitsFor(Server server, XElement document, XElement holder, string group, string code)
+        /// <summary>
+        /// Whether the code of the group can be released on the holder now; or, when the call asks for
+        /// all items (ITEMS_FOR_RELEASE blank), whether its strategy has the code at all.
+        /// </summary>
+        static bool WaitsFor(Server server, Call call, XElement document, XElement holder)
         {
             XElement strategy = Strategy(server, document);
-            return (string)strategy.Attribute("group") == group && holder.Attribute("rejected") == null && ReleaseError(strategy, holder, code) == null;
+            string code = call["REL_CODE"];
+            if ((string)strategy.Attribute("group") != call["REL_GROUP"])
+                return false;
+            if (call.Request.Element("ITEMS_FOR_RELEASE") != null && call["ITEMS_FOR_RELEASE"] != "X")
+                return strategy.Elements("code").Any(c => (string)c.Attribute("id") == code);
+            return holder.Attribute("rejected") == null && ReleaseError(strategy, holder, code) == null;
         }
 
         static void Release(XElement holder, string code)
@@ -238,7 +247,7 @@ namespace SapServer
 
         static void OrderList(Server server, Call call, string headers, string items)
         {
-            List<XElement> orders = Orders(server).Where(o => WaitsFor(server, o, o, call["REL_GROUP"], call["REL_CODE"])).ToList();
+            List<XElement> orders = Orders(server).Where(o => WaitsFor(server, call, o, o)).ToList();
             call.Set(headers, orders.Select(o => OrderHeader(server, o)));
             call.Set(items, orders.SelectMany(o => o.Elements("item").Select(i => Row(i, new XElement("PO_NUMBER", o.Attribute("number").Value)))));
         }

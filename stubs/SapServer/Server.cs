@@ -3,8 +3,9 @@
  * not rebuilt here. It serves the SOAP RFC protocol the connector stand-in speaks on 127.0.0.1:
  * each POST carries one document/literal request named after the function module; the answer is
  * NAME.Response with the export, changing and table parameters. An ABAP exception is a SOAP Fault
- * whose faultstring is the exception name. Users log on with HTTP basic authentication against the
- * users of the data file. The state is an XML data file, loaded at start and kept in memory.
+ * whose faultstring is the exception name. A GET answers the content of a document attachment at
+ * its URL. Users log on with HTTP basic authentication against the users of the data file. The
+ * state is an XML data file, loaded at start and kept in memory.
  */
 using System;
 using System.Collections.Generic;
@@ -85,12 +86,14 @@ namespace SapServer
 
         public Server(int port, string dataFile)
         {
-            State = XElement.Load(dataFile);
             BaseUrl = "http://127.0.0.1:" + port + "/";
+            // Addresses in the data (attachment URLs) are written @SAP@/path.
+            State = XElement.Parse(File.ReadAllText(dataFile).Replace("@SAP@", BaseUrl.TrimEnd('/')));
             listener.Prefixes.Add(BaseUrl);
             Workflow.Register(this);
             Purchasing.Register(this);
             Basis.Register(this);
+            Srm.Register(this);
         }
 
         public void Register(string function, Action<Call> handler)
@@ -145,6 +148,11 @@ namespace SapServer
                     response.Close();
                     return;
                 }
+                if (context.Request.HttpMethod == "GET")
+                {
+                    ServeContent(context.Request.Url.AbsolutePath, response);
+                    return;
+                }
                 XElement answer;
                 try
                 {
@@ -169,6 +177,23 @@ namespace SapServer
                 Console.Error.WriteLine(e);
                 response.Abort();
             }
+        }
+
+        /// <summary>A document's content (a content element of the data file, base64) at the path its URL names.</summary>
+        void ServeContent(string path, HttpListenerResponse response)
+        {
+            XElement content;
+            lock (State)
+                content = State.Elements("contents").Elements("content").FirstOrDefault(c => (string)c.Attribute("path") == path);
+            if (content == null)
+                response.StatusCode = 404;
+            else
+            {
+                byte[] body = Convert.FromBase64String(content.Value);
+                response.ContentType = (string)content.Attribute("type");
+                response.OutputStream.Write(body, 0, body.Length);
+            }
+            response.Close();
         }
 
         /// <summary>The user of the basic-auth header if the password is right, else null.</summary>

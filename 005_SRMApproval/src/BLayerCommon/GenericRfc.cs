@@ -60,6 +60,17 @@ namespace BLayerCommon
             return this;
         }
 
+        /// <summary>The content at a URL of the SAP system (a document's attachment), read with this logon.</summary>
+        public byte[] Download(string url)
+        {
+            using (WebResponse response = GetWebRequest(new Uri(url)).GetResponse())
+            using (MemoryStream content = new MemoryStream())
+            {
+                response.GetResponseStream().CopyTo(content);
+                return content.ToArray();
+            }
+        }
+
         /// <summary>An export value of the answer; empty when it has none.</summary>
         public string GetString(string parameter)
         {

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Web.Services.Protocols;
 
 namespace BLayerCommon
 {
@@ -16,8 +17,16 @@ namespace BLayerCommon
 
         protected void ReadChanges(string connection, string objectClass, string objectId)
         {
-            List<CommonRfcStructure> changes = new GenericRfc(connection).Call("CHANGEDOCUMENT_READ",
-                new Dictionary<string, object> { { "OBJECTCLASS", objectClass }, { "OBJECTID", objectId } }).GetTable("EDITPOS");
+            List<CommonRfcStructure> changes;
+            try
+            {
+                changes = new GenericRfc(connection).Call("CHANGEDOCUMENT_READ",
+                    new Dictionary<string, object> { { "OBJECTCLASS", objectClass }, { "OBJECTID", objectId } }).GetTable("EDITPOS");
+            }
+            catch (SoapException e) when (e.Message == "NO_POSITION_FOUND")
+            {
+                changes = new List<CommonRfcStructure>();
+            }
             string latest = changes.Select(c => c.GetString("CHANGENR")).OrderBy(n => n, StringComparer.Ordinal).LastOrDefault();
             latestChanges = changes.Where(c => c.GetString("CHANGENR") == latest).ToList();
         }

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Linq;
@@ -5,6 +6,8 @@ using BLayerCommon;
 using Common.Utility;
 using DECISION_READ;
 using Express.Common.Web.Helper;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
 
 namespace ExpressApproval.Web.Helper
 {
@@ -114,6 +117,21 @@ namespace ExpressApproval.Web.Helper
         {
             get { return PageStore["CurrentStatelessPage"] == null ? 1 : (int)PageStore["CurrentStatelessPage"]; }
             set { PageStore["CurrentStatelessPage"] = value; }
+        }
+
+        /// <summary>Binds one page of the document's items to the repeater and writes the pager (url relative to the site's root, with extraQuery).</summary>
+        public void GetPagedData(int page, List<BLayerCommon.CommonRfcStructure> items, ref HtmlGenericControl pager, string url, string sortExpression, Control target, string extraQuery)
+        {
+            int size = PageSize, pages = Math.Max(1, (items.Count + size - 1) / size);
+            page = Math.Min(Math.Max(page, 1), pages);
+            Bind(target, items.Skip((page - 1) * size).Take(size).ToList());
+            WritePager(pager, page, pages, url, extraQuery);
+        }
+
+        /// <summary>Whether the approver may write to the document's creator: while the work item is open.</summary>
+        public bool CanContactClient
+        {
+            get { return WorkflowItemFound; }
         }
 
         public bool IsSSOEnabledWeb

@@ -25,5 +25,10 @@ namespace Express.Common.Web.Helper
         {
             ExpressPage.WriteValidationMsg(target, successMessage);
         }
+
+        public void LoadDocument(string fileName, string url)
+        {
+            ExpressPage.LoadDocument(fileName, url);
+        }
     }
 }

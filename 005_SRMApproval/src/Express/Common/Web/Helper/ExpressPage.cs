@@ -195,11 +195,30 @@ namespace Express.Common.Web.Helper
             for (int i = (page - 1) * size; i < Math.Min(page * size, view.Count); i++)
                 rows.ImportRow(view[i].Row);
             Bind(target, rows);
+            WritePager(pager, page, pages, url, extraQuery);
+        }
+
+        /// <summary>Links to every page (url relative to the site's root, with the page number and extraQuery), the current one marked.</summary>
+        protected void WritePager(HtmlGenericControl pager, int page, int pages, string url, string extraQuery)
+        {
             StringBuilder links = new StringBuilder();
             for (int n = 1; pages > 1 && n <= pages; n++)
                 links.Append(n == page ? "<span class=\"current\">" + n + "</span> "
                     : "<a href=\"" + AppPath + url + "?Page=" + n + extraQuery + "\">" + n + "</a> ");
             pager.InnerHtml = links.ToString();
+        }
+
+        /// <summary>Sends a document's content, read from its URL in SAP as the service user, to the browser as a download.</summary>
+        public void LoadDocument(string fileName, string url)
+        {
+            byte[] content = new GenericRfc(SapLogon.ServiceConnection).Download(url);
+            Response.Clear();
+            Response.ContentType = MimeMapping.GetMimeMapping(fileName);
+            Response.AddHeader("content-disposition", "attachment; filename=" + fileName);
+            Response.BinaryWrite(content);
+            Response.Flush();
+            Response.SuppressContent = true;
+            Context.ApplicationInstance.CompleteRequest();
         }
 
         protected static void Bind(Control target, object rows)
@@ -234,7 +253,7 @@ namespace Express.Common.Web.Helper
                 }
         }
 
-        static int PageSize
+        protected static int PageSize
         {
             get { return int.Parse(ConfigurationManager.AppSettings["PageSize"] ?? "10"); }
         }
