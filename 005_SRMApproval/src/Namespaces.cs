@@ -9,3 +9,8 @@ namespace Common.Web.Configuration { }
 namespace Common.Web.Core { }
 namespace ExpressApproval.BLayer.Helper { }
 namespace Express.Common.Web.UiHelper { }
+namespace Common.Utility.Helper { }
+namespace Common.ErrorLogViewer { }
+namespace Common.Web.Displays { }
+namespace SapConnection { }
+namespace ExpressApproval.BLayer.Entitys { }

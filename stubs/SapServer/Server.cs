@@ -150,7 +150,7 @@ namespace SapServer
                 }
                 if (context.Request.HttpMethod == "GET")
                 {
-                    ServeContent(context.Request.Url.AbsolutePath, response);
+                    ServeContent(context.Request.Url.PathAndQuery, response);
                     return;
                 }
                 XElement answer;
@@ -179,7 +179,7 @@ namespace SapServer
             }
         }
 
-        /// <summary>A document's content (a content element of the data file, base64) at the path its URL names.</summary>
+        /// <summary>A document's content (a content element of the data file, base64) at the path and query its URL names.</summary>
         void ServeContent(string path, HttpListenerResponse response)
         {
             XElement content;
