@@ -1,7 +1,6 @@
 // Namespaces the pages import without using a type of theirs.
 namespace Common.Security { }
 namespace Common.Web.GridItems { }
-namespace Common.Web.Helper { }
 namespace Express.Common.Web.DataBinding { }
 namespace Express.Common.Web.DuplicateTab { }
 namespace ExpressApproval.Web.Helper.Reporting { }
@@ -14,3 +13,5 @@ namespace Common.ErrorLogViewer { }
 namespace Common.Web.Displays { }
 namespace SapConnection { }
 namespace ExpressApproval.BLayer.Entitys { }
+namespace Common.Web.Delegates { }
+namespace Common.Web.Panels { }

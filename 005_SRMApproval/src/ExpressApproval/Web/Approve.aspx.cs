@@ -7,7 +7,7 @@ namespace ExpressApproval.Web
 {
     /// <summary>
     /// Approve.aspx?Id= (the queue's links, desktop and mobile): opens the approval page of the work
-    /// item's object type, in the folder of the page that links here.
+    /// item's object type (from the queues, else from SAP), in the folder of the page that links here.
     /// </summary>
     public class Approve : ExpressPage
     {
@@ -20,8 +20,8 @@ namespace ExpressApproval.Web
         {
             string id = Request.QueryString["Id"];
             global::BLayer.UserQueue item = global::BLayer.UserQueue.GetAllQueueItems().FirstOrDefault(q => q.WorkflowItemId == id);
-            string folder;
-            if (item == null || !Folders.TryGetValue(item.ObjectType, out folder))
+            string folder, type = item != null ? item.ObjectType : new global::BLayer.CacheEngine().GetUnknownBusType(UserSession.UserDetails.SAPUserName, id);
+            if (!Folders.TryGetValue(type ?? string.Empty, out folder))
                 folder = "Other";
             Response.Redirect(folder + "/Approve.aspx?WorkflowItemId=" + Server.UrlEncode(id));
         }
