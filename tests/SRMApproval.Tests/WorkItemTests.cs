@@ -44,6 +44,18 @@ namespace SRMApproval.Tests
         }
 
         [Fact]
+        public void OnlyItemsOfQueuesTheUserMaySeeOpen()
+        {
+            Browser mary = new Browser(site.Url), john = new Browser(site.Url), admin = new Browser(site.Url);
+            mary.SignIn("MJONES", "welcome2");
+            john.SignIn("JSMITH", "welcome1");
+            admin.SignIn("ADMIN", "admin1");
+            Assert.Contains("not in a queue you may see", mary.Get("Other/Approve.aspx?WorkflowItemId=000000400501").Text);
+            Assert.Contains("Leave request of Robert Brown, 21-23 December", admin.Get("Other/Approve.aspx?WorkflowItemId=000000400501").Text);
+            Assert.Contains("Approve contract 4400000401 Work item 400401", john.Get("Other/Approve.aspx?WorkflowItemId=000000400401").Text);
+        }
+
+        [Fact]
         public void DecideWithAnAllowedAction()
         {
             Page page = browser.Post(Open("000000500101"), "ctlAction$cboAction", "0003", "ctlAction$txtPassword", "welcome4", "ctlAction$btnSubmit", "Submit");

@@ -14,8 +14,8 @@ namespace BLayerCommon
         /// <summary>The same system, logged on as the given user.</summary>
         public static string ConnectionFor(string user, string password)
         {
-            string connection = Regex.Replace(ServiceConnection, @"\bUSER=\S*", "USER=" + user, RegexOptions.IgnoreCase);
-            return Regex.Replace(connection, @"\bPASSWD=\S*", "PASSWD=" + password, RegexOptions.IgnoreCase);
+            string connection = Regex.Replace(ServiceConnection, @"\bUSER=\S*", m => "USER=" + user, RegexOptions.IgnoreCase);
+            return Regex.Replace(connection, @"\bPASSWD=\S*", m => "PASSWD=" + password, RegexOptions.IgnoreCase);
         }
     }
 }
