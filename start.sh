@@ -3,6 +3,7 @@
 # mono-fastcgi-server4 and nginx in front. Ctrl-C stops all three.
 set -euo pipefail
 cd "$(dirname "$0")"
+export PATH="$PATH:/usr/sbin:/sbin"
 SAP_PORT=8000 WEB_PORT=${WEB_PORT:-8080} FCGI_PORT=${FCGI_PORT:-9000}
 dotnet build SRMApproval.slnx
 run=$(mktemp -d) && chmod 755 "$run"
