@@ -1,16 +1,13 @@
 namespace Common.Utility
 {
-    /// <summary>A message for the user about an action: an error, or a note.</summary>
+    /// <summary>A message for the user about what could not be done.</summary>
     public class ValidationMsg
     {
-        public ValidationMsg(string message, bool isError = true)
+        public ValidationMsg(string message)
         {
             Message = message;
-            IsError = isError;
         }
 
         public string Message { get; private set; }
-
-        public bool IsError { get; private set; }
     }
 }

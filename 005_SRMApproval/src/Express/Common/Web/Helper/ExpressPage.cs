@@ -18,7 +18,7 @@ namespace Express.Common.Web.Helper
         PageStore pageStore;
         readonly List<ValidationMsg> messages = new List<ValidationMsg>();
 
-        /// <summary>Values kept across postbacks of this page.</summary>
+        /// <summary>Values kept while the user works with this page: across postbacks and new requests of it.</summary>
         public PageStore PageStore
         {
             get { return pageStore ?? (pageStore = new PageStore(Session, GetType().FullName)); }
@@ -57,7 +57,7 @@ namespace Express.Common.Web.Helper
 
         public bool HasErrorMessages
         {
-            get { return messages.Exists(m => m.IsError); }
+            get { return HasValidationMessages; }
         }
 
         /// <summary>Shows the page's messages in the element; without any, the success message if there is one.</summary>
@@ -70,7 +70,7 @@ namespace Express.Common.Web.Helper
         {
             StringBuilder html = new StringBuilder();
             foreach (ValidationMsg message in list)
-                html.Append("<li class=\"" + (message.IsError ? "error" : "note") + "\">" + HttpUtility.HtmlEncode(message.Message) + "</li>");
+                html.Append("<li class=\"error\">" + HttpUtility.HtmlEncode(message.Message) + "</li>");
             if (html.Length > 0)
                 target.InnerHtml = "<ul>" + html + "</ul>";
             else if (!string.IsNullOrEmpty(successMessage))
