@@ -111,6 +111,9 @@ namespace SRMApproval.Tests
             page = browser.Post(page, "txtComments", "For you", "cmdForward", "Forward");
             Assert.Contains("successfully been forwarded to ADMIN", page.Text);
             Assert.Equal("ADMIN", Item("000000500104").Element("agent").Value);
+            Browser admin = new Browser(site.Url);
+            admin.SignIn("ADMIN", "admin1");
+            Assert.Contains("Overtime request of Robert Brown", admin.Get("Mobile/Default.aspx?Tab=Approval").Text);
         }
 
         [Fact]
