@@ -7,22 +7,10 @@ namespace SRMApproval.Tests
 {
     /// <summary>Contract approval, desktop and mobile, over HTTP.</summary>
     [Collection("site")]
-    public class ContractTests
+    public class ContractTests : ApproverTests
     {
-        readonly SiteHost site;
-        readonly Browser browser;
-
-        public ContractTests(SiteHost site)
+        public ContractTests(SiteHost site) : base(site)
         {
-            this.site = site;
-            browser = new Browser(site.Url);
-            browser.SignIn("KLEE", "welcome4");
-        }
-
-        string Status(string number)
-        {
-            lock (site.Sap.Server.State)
-                return (string)site.Sap.Server.State.Element("documents").Elements("document").Single(d => (string)d.Attribute("key") == number).Attribute("status");
         }
 
         [Fact]

@@ -8,22 +8,10 @@ namespace SRMApproval.Tests
 {
     /// <summary>SRM purchase order approval, desktop and mobile, over HTTP.</summary>
     [Collection("site")]
-    public class PurchaseOrderTests
+    public class PurchaseOrderTests : ApproverTests
     {
-        readonly SiteHost site;
-        readonly Browser browser;
-
-        public PurchaseOrderTests(SiteHost site)
+        public PurchaseOrderTests(SiteHost site) : base(site)
         {
-            this.site = site;
-            browser = new Browser(site.Url);
-            browser.SignIn("KLEE", "welcome4");
-        }
-
-        string Status(string number)
-        {
-            lock (site.Sap.Server.State)
-                return (string)site.Sap.Server.State.Element("documents").Elements("document").Single(d => (string)d.Attribute("key") == number).Attribute("status");
         }
 
         [Fact]

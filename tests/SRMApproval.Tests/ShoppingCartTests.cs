@@ -8,22 +8,10 @@ namespace SRMApproval.Tests
 {
     /// <summary>Shopping cart approval, desktop and mobile, over HTTP.</summary>
     [Collection("site")]
-    public class ShoppingCartTests
+    public class ShoppingCartTests : ApproverTests
     {
-        readonly SiteHost site;
-        readonly Browser browser;
-
-        public ShoppingCartTests(SiteHost site)
+        public ShoppingCartTests(SiteHost site) : base(site)
         {
-            this.site = site;
-            browser = new Browser(site.Url);
-            browser.SignIn("KLEE", "welcome4");
-        }
-
-        XElement Cart(string number)
-        {
-            lock (site.Sap.Server.State)
-                return new XElement(site.Sap.Server.State.Element("documents").Elements("document").Single(d => (string)d.Attribute("key") == number));
         }
 
         static string PostBackTarget(Page page, string id)
@@ -56,7 +44,7 @@ namespace SRMApproval.Tests
             Page page = browser.Get("ShoppingCart/Approve.aspx?WorkflowItemId=000000600102");
             page = browser.Post(page, "txtPasswordStd", "welcome4", "btnApprove", "Approve");
             Assert.Contains("The shopping cart has been actioned.", page.Text);
-            XElement cart = Cart("1000000202");
+            XElement cart = Document("1000000202");
             Assert.Equal("APPROVED", (string)cart.Attribute("status"));
             Assert.Equal(new[] { "1", "1" }, cart.Elements("approval").Select(a => (string)a.Attribute("state")));
             Assert.DoesNotContain("Approve shopping cart 1000000202", browser.Get("Default.aspx?Tab=MyQueue&Mode=Excel").Text);
@@ -68,11 +56,11 @@ namespace SRMApproval.Tests
             Page page = browser.Get("ShoppingCart/Approve.aspx?WorkflowItemId=000000600103");
             Assert.Contains("Comments are mandatory when rejecting", browser.Post(page, "txtPasswordStd", "welcome4", "btnReject", "Reject").Text);
             Assert.Contains("SAP refused the password of KLEE.", browser.Post(page, "txtPasswordStd", "wrong", "txtComments", "Too dear", "btnReject", "Reject").Text);
-            Assert.Equal("AWAITING_APPROVAL", (string)Cart("1000000203").Attribute("status"));
+            Assert.Equal("AWAITING_APPROVAL", (string)Document("1000000203").Attribute("status"));
             page = browser.Post(page, "txtPasswordStd", "welcome4", "txtComments", "Too dear", "btnReject", "Reject");
             Assert.Contains("The shopping cart has been actioned.", page.Text);
-            Assert.Equal("REJECTED", (string)Cart("1000000203").Attribute("status"));
-            Assert.Equal(new[] { "2", "2" }, Cart("1000000203").Elements("approval").Select(a => (string)a.Attribute("state")));
+            Assert.Equal("REJECTED", (string)Document("1000000203").Attribute("status"));
+            Assert.Equal(new[] { "2", "2" }, Document("1000000203").Elements("approval").Select(a => (string)a.Attribute("state")));
         }
 
         [Fact]
@@ -123,7 +111,7 @@ namespace SRMApproval.Tests
             Page page = browser.Get("Mobile/ShoppingCart/Approve.aspx?WorkflowItemId=000000600104");
             page = browser.Post(page, "txtPasswordStd", "welcome4", "btnApprove", "Approve");
             Assert.Contains("The shopping cart has been actioned.", page.Text);
-            Assert.Equal("APPROVED", (string)Cart("1000000204").Attribute("status"));
+            Assert.Equal("APPROVED", (string)Document("1000000204").Attribute("status"));
         }
     }
 }

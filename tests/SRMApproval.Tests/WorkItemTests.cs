@@ -8,16 +8,10 @@ namespace SRMApproval.Tests
 {
     /// <summary>A work item that is not an SRM document: open it, decide, forward, see who it is assigned to.</summary>
     [Collection("site")]
-    public class WorkItemTests
+    public class WorkItemTests : ApproverTests
     {
-        readonly SiteHost site;
-        readonly Browser browser;
-
-        public WorkItemTests(SiteHost site)
+        public WorkItemTests(SiteHost site) : base(site)
         {
-            this.site = site;
-            browser = new Browser(site.Url);
-            browser.SignIn("KLEE", "welcome4");
         }
 
         XElement Item(string id)
