@@ -45,6 +45,7 @@ namespace SRMApproval.Tests
             Assert.Contains("John, you have 4 workflow items awaiting approval.", page.Text);
             Assert.Equal(new[] { "000000400501", "000000400301" }, Items(page));
             Assert.Contains("Approve confirmation 5000000301 5 - Medium RBROWN 2026-12-12 Ready", page.Text);
+            Assert.Contains("John, you have 4 workflow items", SignedIn("JSMITH", "welcome1").Get("").Text);
         }
 
         [Fact]
