@@ -123,13 +123,7 @@ namespace ExpressApproval.BLayer
         {
             List<CommonRfcStructure> items = new GenericRfc(SapLogon.ServiceConnection).Call("SAP_WAPI_WORKITEMS_TO_OBJECT",
                 new Dictionary<string, object> { { "OBJTYPE", item.ObjectType }, { "OBJKEY", item.ItemId }, { "TOP_LEVEL_ITEMS", " " } }).GetTable("WORKLIST");
-            DataTable table = new DataTable();
-            table.Columns.Add("WorkflowItemId");
-            table.Columns.Add("Subject");
-            table.Columns.Add("Status");
-            table.Columns.Add("SAPUserName");
-            table.Columns.Add("FullName");
-            table.Columns.Add("EmailAddress");
+            DataTable table = Users("WorkflowItemId", "Subject", "Status", "SAPUserName");
             foreach (CommonRfcStructure done in items.Where(w => w.GetString("WI_STAT") == "COMPLETED" && w.GetString("WI_ID") != item.WorkflowItemId))
                 AddUser(table, done.GetString("WI_AAGENT"), done.GetString("WI_ID"), done.GetString("WI_TEXT"), done.GetString("STATUSTEXT"));
             return table;
