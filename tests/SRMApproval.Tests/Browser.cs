@@ -37,8 +37,14 @@ namespace SRMApproval.Tests
                 fields[Attribute(select.Value, "name")] = chosen.Success ? HttpUtility.HtmlDecode(chosen.Groups[1].Value) : Attribute(Regex.Match(select.Value, "<option[^>]*>").Value, "value");
             }
             foreach (Match area in Regex.Matches(Html, "<textarea[^>]*>(.*?)</textarea>", RegexOptions.Singleline))
-                fields[Attribute(area.Value, "name")] = HttpUtility.HtmlDecode(area.Groups[1].Value.TrimStart('\r', '\n'));
+                fields[Attribute(area.Value, "name")] = HttpUtility.HtmlDecode(Regex.Replace(area.Groups[1].Value, "^\r?\n", ""));
             return fields;
+        }
+
+        /// <summary>The site-relative address of the first link to the site whose address starts with the pattern.</summary>
+        public string Link(string pattern)
+        {
+            return HttpUtility.HtmlDecode(Regex.Match(Html, "href=\"/(" + pattern + "[^\"]*)\"").Groups[1].Value);
         }
 
         static string Attribute(string tag, string name)

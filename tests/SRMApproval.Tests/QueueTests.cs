@@ -57,7 +57,12 @@ namespace SRMApproval.Tests
             page = browser.Post(page, "__EVENTTARGET", "cboDelegateList", "cboDelegateList", "2");
             Assert.Contains("Mary Jones has", page.Text);
             Assert.Contains("Approve contract 4400000401", page.Text);
-            Assert.DoesNotContain("cboDelegateList", SignedIn("MJONES", "welcome2").Get("Default.aspx?Tab=OtherQueues").Html);
+            Browser mary = SignedIn("MJONES", "welcome2");
+            Assert.DoesNotContain("cboDelegateList", mary.Get("Default.aspx?Tab=OtherQueues").Html);
+            page = mary.Get("Default.aspx?Tab=OtherQueues&Queue=1");
+            Assert.Contains("Please select a users queue.", page.Text);
+            Assert.Empty(Items(page));
+            Assert.Empty(Items(mary.Get("Mobile/Default.aspx?Tab=Queue&Queue=1")));
         }
 
         [Fact]
@@ -123,15 +128,16 @@ namespace SRMApproval.Tests
             Assert.Contains("Mary Jones has", page.Text);
             Assert.Contains("Approve contract 4400000401", page.Text);
             page = browser.Get("Mobile/Default.aspx?Tab=Approval");
-            Page second = browser.Get(Regex.Match(page.Html, "href=\"/([^\"]*Page=2)\"").Groups[1].Value);
+            Page second = browser.Get(page.Link(@"[^""]*\?Page=2"));
             Assert.Empty(Items(second).Intersect(Items(page)));
-            Assert.Equal(Items(page), Items(browser.Get(Regex.Match(second.Html, "href=\"/(mobile/Default.aspx\\?Page=1)\"").Groups[1].Value)));
+            Assert.Equal(Items(page), Items(browser.Get(second.Link(@"mobile/Default\.aspx\?Page=1"))));
+            Assert.Contains("<span class=\"current\">2</span>", SignedIn("JSMITH", "welcome1").Get("Mobile/Default.aspx?Page=2").Html);
         }
 
         [Fact]
-        public void ServicesRefreshTheCacheAndNameTheApplication()
+        public void ServicesRefreshTheCacheAndNameTheApplicationWithoutSignIn()
         {
-            Browser browser = SignedIn("JSMITH", "welcome1");
+            Browser browser = new Browser(site.Url);
             Assert.Contains(">SRMApproval<", browser.Get("Resources/Services.asmx/ApplicationName").Html);
             Page refreshed = browser.Soap("Resources/Services.asmx", "PeriodicRefresh", "<cacheAlreadyRunning>false</cacheAlreadyRunning>");
             Assert.Contains("<PeriodicRefreshResult>true</PeriodicRefreshResult>", refreshed.Html);

@@ -31,7 +31,7 @@ namespace SRMApproval.Tests
             Assert.Contains("Budget agreed with finance.", text);
             Assert.Contains("1 Laptop 14 inch 2 EA 1,150.00 per 1 2,300.00 (was 1,150.00) EUR", text);
             Assert.Contains("Limit 5,000.00, expected 4,000.00", text);
-            Assert.Contains("3 Laptop bag (deleted)", browser.Get("ShoppingCart/Approve.aspx?Page=2&WorkflowItemId=000000600101").Text);
+            Assert.Contains("3 Laptop bag (deleted)", browser.Get(page.Link(@"ShoppingCart/Approve\.aspx\?Page=2")).Text);
             Assert.Contains("quote-1000000201.txt Quotation", text);
             Assert.Contains("CC 0000004711 0000476000 60.00", text);
             Assert.Contains("KLEE Karl Lee karl.lee@example.com", text);
@@ -68,6 +68,7 @@ namespace SRMApproval.Tests
         {
             Page page = browser.Get("ShoppingCart/Approve.aspx?WorkflowItemId=000000600101");
             Assert.Contains("value=\"robert.brown@example.com\"", page.Html);
+            Assert.Contains("Please enter a message to Robert Brown.", browser.Post(page, "ctlContactClient$cmdSend", "Send").Text);
             Assert.Contains("Please enter a valid email address",
                 browser.Post(page, "ctlContactClient$txtEmailAddress", "robert.brown", "ctlContactClient$txtCommentsForward", "Why two?", "ctlContactClient$cmdSend", "Send").Text);
             page = browser.Post(page, "ctlContactClient$txtCommentsForward", "Why two laptops?", "ctlContactClient$cmdSend", "Send");

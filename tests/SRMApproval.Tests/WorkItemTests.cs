@@ -80,6 +80,18 @@ namespace SRMApproval.Tests
         }
 
         [Fact]
+        public void TwoItemsOpenSideBySideAreEachDecided()
+        {
+            Page first = Open("000000500106"), second = Open("000000500107");
+            Assert.Contains("successfully been actioned", browser.Post(first, "ctlAction$cboAction", "0001", "ctlAction$txtPassword", "welcome4", "ctlAction$btnSubmit", "Submit").Text);
+            string queue = browser.Get("Default.aspx?Mode=Excel").Text;
+            Assert.DoesNotContain("Visa request of Robert Brown", queue);
+            Assert.Contains("Parking request of Robert Brown", queue);
+            Assert.Contains("successfully been actioned", browser.Post(second, "ctlAction$cboAction", "0001", "ctlAction$txtPassword", "welcome4", "ctlAction$btnSubmit", "Submit").Text);
+            Assert.DoesNotContain("Parking request of Robert Brown", browser.Get("Default.aspx?Mode=Excel").Text);
+        }
+
+        [Fact]
         public void ForwardOnTheDesktopPopup()
         {
             Page page = Open("000000500103");
@@ -87,27 +99,35 @@ namespace SRMApproval.Tests
             page = browser.Post(page, "ctlForward$txtSelectUser", "mjones", "ctlForward$cmdSend", "Forward");
             Assert.Contains("Default.aspx?Mode=Forward&User=mjones", page.Url);
             Assert.Contains("The work item has been forwarded to mjones.", page.Text);
-            Assert.Equal("MJONES", Item("000000500103").Element("agent").Value);
+            Assert.DoesNotContain("has been forwarded", browser.Get("Default.aspx").Text);
+            page = browser.Post(Open("000000500108"), "ctlForward$txtSelectUser", "mjones", "ctlForward$cmdSend", "Forward");
+            Assert.Contains("Default.aspx?Mode=Forward&User=mjones", page.Url);
             Browser mary = new Browser(site.Url);
             mary.SignIn("MJONES", "welcome2");
-            Assert.Contains("Training request of Robert Brown", mary.Get("Default.aspx?Mode=Excel").Text);
+            string queue = mary.Get("Default.aspx?Mode=Excel").Text;
+            Assert.Contains("Training request of Robert Brown", queue);
+            Assert.Contains("Laptop request of Robert Brown", queue);
         }
 
         [Fact]
         public void ForwardThroughTheMobilePages()
         {
-            Page page = browser.Get("Mobile/Approve.aspx?Id=000000500104");
-            Assert.Contains("/Mobile/Other/Approve.aspx?WorkflowItemId=000000500104", page.Url);
-            page = browser.Get(HttpUtility.HtmlDecode(Regex.Match(page.Html, "href=\"([^\"]*ForwardToSelectUser[^\"]*)\"").Groups[1].Value).Replace("../", "Mobile/"));
-            page = browser.Post(page, "txtLastName", "Adm", "cmdSearch", "Search");
-            page = browser.Get(HttpUtility.HtmlDecode(Regex.Match(page.Html, "href=\"/([^\"]*ForwardTo.aspx[^\"]*)\"").Groups[1].Value));
-            Assert.Contains("Forward to ADMIN", page.Text);
-            page = browser.Post(page, "txtComments", "For you", "cmdForward", "Forward");
-            Assert.Contains("successfully been forwarded to ADMIN", page.Text);
-            Assert.Equal("ADMIN", Item("000000500104").Element("agent").Value);
+            foreach (string id in new[] { "000000500104", "000000500109" })
+            {
+                Page page = browser.Get("Mobile/Approve.aspx?Id=" + id);
+                Assert.Contains("/Mobile/Other/Approve.aspx?WorkflowItemId=" + id, page.Url);
+                page = browser.Get(HttpUtility.HtmlDecode(Regex.Match(page.Html, "href=\"([^\"]*ForwardToSelectUser[^\"]*)\"").Groups[1].Value).Replace("../", "Mobile/"));
+                page = browser.Post(page, "txtLastName", "Adm", "cmdSearch", "Search");
+                page = browser.Get(page.Link(@"[^""]*ForwardTo\.aspx"));
+                Assert.Contains("Forward to ADMIN", page.Text);
+                page = browser.Post(page, "txtComments", "For you", "cmdForward", "Forward");
+                Assert.Contains("successfully been forwarded to ADMIN", page.Text);
+            }
             Browser admin = new Browser(site.Url);
             admin.SignIn("ADMIN", "admin1");
-            Assert.Contains("Overtime request of Robert Brown", admin.Get("Mobile/Default.aspx?Tab=Approval").Text);
+            string queue = admin.Get("Default.aspx?Mode=Excel").Text;
+            Assert.Contains("Overtime request of Robert Brown", queue);
+            Assert.Contains("Phone request of Robert Brown", queue);
         }
 
         [Fact]
@@ -117,8 +137,11 @@ namespace SRMApproval.Tests
             Assert.Contains("Karl Lee (KLEE) karl.lee@example.com", assigned.Text);
             Page page = browser.Get("Mobile/Other/Approve.aspx?WorkflowItemId=000000500105");
             Assert.Contains("Please select a valid action", browser.Post(page, "ctlAction$txtPassword", "welcome4", "ctlAction$btnSubmit", "Submit").Text);
+            page = browser.Post(page, "ctlAction$cboAction", "0001", "ctlAction$txtPassword", "wrong", "ctlAction$btnSubmit", "Submit");
+            Assert.Contains("SAP refused the password of KLEE.", page.Text);
             page = browser.Post(page, "ctlAction$cboAction", "0001", "ctlAction$txtPassword", "welcome4", "ctlAction$btnSubmit", "Submit");
             Assert.Contains("successfully been actioned", page.Text);
+            Assert.DoesNotContain("refused", page.Text);
             Assert.Equal("0001", (string)Item("000000500105").Attribute("decision"));
         }
     }

@@ -29,7 +29,7 @@
       <div id="summary" runat="server" class="content">Category <%= ItemDetails.GetString("CATEGORY_ID") %>, delivery date <%= Common.Utility.SAPHelper.SapDateValue(ItemDetails.GetString("DELIV_DATE")).ToString("yyyy-MM-dd") %></div>
       <div id="documents" runat="server" class="content"><sc:Attachments ID="ctlAttach" runat="server" /></div>
       <div id="cost" runat="server" class="content"><sc:CostAssignment ID="ctlCostAssignment" runat="server" /></div>
-      <div id="sources" runat="server" class="content">Product <%= Server.HtmlEncode(ItemDetails.GetString("PRODUCT_ID")) %></div>
+      <div id="sources" runat="server" class="content">Product <%= Server.HtmlEncode(ItemDetails.GetString("ORDERED_PROD")) %></div>
     </div>
   </td>
 </tr>

@@ -36,6 +36,18 @@ namespace Common.Web.InputControls
         {
             TextMode = System.Web.UI.WebControls.TextBoxMode.MultiLine;
         }
+
+        /// <summary>
+        /// Renders the text with no whitespace of its own: Mono's writer starts it on a new line indented
+        /// like the markup around it, which the browser posts back as text. A browser drops one line
+        /// break after the start tag, so one stays where the text begins with a line break.
+        /// </summary>
+        protected override void Render(System.Web.UI.HtmlTextWriter writer)
+        {
+            System.IO.StringWriter html = new System.IO.StringWriter();
+            base.Render(new System.Web.UI.HtmlTextWriter(html));
+            writer.Write(Text.StartsWith("\n") || Text.StartsWith("\r") ? html.ToString() : new System.Text.RegularExpressions.Regex(">\r?\n").Replace(html.ToString(), ">", 1));
+        }
     }
 
     public class DropDownList : System.Web.UI.WebControls.DropDownList

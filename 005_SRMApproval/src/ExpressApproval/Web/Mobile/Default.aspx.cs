@@ -25,10 +25,11 @@ namespace ExpressApproval.Web.Mobile
             {
                 CurrentPage = int.Parse(Request.QueryString["Page"].ToString());
 
-                GetPagedData(CurrentPage, Data, ref pager, "mobile/Default.aspx", SortExpression, rptApproval);
+                if (Data != null)
+                    GetPagedData(CurrentPage, Data, ref pager, "mobile/Default.aspx", SortExpression, rptApproval);
             }
 
-            if (!IsPostBack && Request.QueryString["Page"] == null)
+            if (!IsPostBack && (Request.QueryString["Page"] == null || Data == null))
                 GetList(false);
         }
 

@@ -166,7 +166,7 @@ namespace SRMApproval.Mobile.Confirmation
 
                 // To Get Total Value
                 Label lblValue = (Label)e.Item.FindControl("lblTotalValue");
-                lblValue.Text = row.GetDecimal("PRICE").ToString("#,##0.00");
+                lblValue.Text = row.GetDecimal("VALUE").ToString("#,##0.00");
             }
         }
 

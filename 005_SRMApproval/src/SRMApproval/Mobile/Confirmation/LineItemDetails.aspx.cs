@@ -178,7 +178,7 @@ namespace SRMApproval.Mobile.Confirmation
         {
             get
             {
-                return this.SRMConfirmationDetails.HasLatestChange(this.ItemDetails.GetString("Item_Guid"), "PRICE");
+                return this.SRMConfirmationDetails.HasLatestChange(this.ItemDetails.GetString("Item_Guid"), "VALUE");
             }
         }
 
@@ -186,7 +186,7 @@ namespace SRMApproval.Mobile.Confirmation
         {
             get
             {
-                return decimal.Parse(this.SRMConfirmationDetails.ChangedValue(this.ItemDetails.GetString("Item_Guid"), "PRICE")).ToString("#,##0.00");
+                return decimal.Parse(this.SRMConfirmationDetails.ChangedValue(this.ItemDetails.GetString("Item_Guid"), "VALUE")).ToString("#,##0.00");
 
             }
         }

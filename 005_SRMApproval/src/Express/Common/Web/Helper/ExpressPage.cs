@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
+using System.Linq;
 using System.Text;
 using System.Web;
 using System.Web.UI;
@@ -18,10 +19,24 @@ namespace Express.Common.Web.Helper
         PageStore pageStore;
         readonly List<ValidationMsg> messages = new List<ValidationMsg>();
 
-        /// <summary>Values kept while the user works with this page: across postbacks and new requests of it.</summary>
+        string pageVisit;
+
+        /// <summary>Values kept while the user works with this visit of the page: across its postbacks and paging links.</summary>
         public PageStore PageStore
         {
-            get { return pageStore ?? (pageStore = new PageStore(Session, GetType().FullName)); }
+            get { return pageStore ?? (pageStore = new PageStore(Session, GetType().FullName, PageVisit)); }
+        }
+
+        /// <summary>The key of this visit of the page: posted back, or carried by its paging links; new on any other request.</summary>
+        string PageVisit
+        {
+            get { return pageVisit ?? (pageVisit = Request.Form[PageStore.Field] ?? Request.QueryString[PageStore.Field] ?? Guid.NewGuid().ToString("N")); }
+        }
+
+        protected override void OnPreRender(EventArgs e)
+        {
+            ClientScript.RegisterHiddenField(PageStore.Field, PageVisit);
+            base.OnPreRender(e);
         }
 
         /// <summary>The site's root path, ending in /.</summary>
@@ -73,8 +88,8 @@ namespace Express.Common.Web.Helper
                 html.Append("<li class=\"error\">" + HttpUtility.HtmlEncode(message.Message) + "</li>");
             if (html.Length > 0)
                 target.InnerHtml = "<ul>" + html + "</ul>";
-            else if (!string.IsNullOrEmpty(successMessage))
-                target.InnerHtml = "<p class=\"success\">" + HttpUtility.HtmlEncode(successMessage) + "</p>";
+            else
+                target.InnerHtml = string.IsNullOrEmpty(successMessage) ? string.Empty : "<p class=\"success\">" + HttpUtility.HtmlEncode(successMessage) + "</p>";
             target.Visible = target.InnerHtml.Length > 0;
         }
 
@@ -112,7 +127,8 @@ namespace Express.Common.Web.Helper
 
         /// <summary>
         /// The registered user whose queue is shown: the signed-in user on My queue, else the one
-        /// chosen (query string Queue, or the delegate list); -1 when none is chosen.
+        /// chosen (query string Queue, or the delegate list); -1 when none is chosen, or the chosen
+        /// queue is neither the user's own, nor of one who lets them see it, and they are no admin.
         /// </summary>
         public int CurrentUserQueue
         {
@@ -120,7 +136,8 @@ namespace Express.Common.Web.Helper
             {
                 int queue;
                 if (int.TryParse(Request.QueryString["Queue"], out queue))
-                    Session["CurrentUserQueue"] = queue;
+                    Session["CurrentUserQueue"] = queue == UserSession.UserDetails.UserId || IsAdminOrPowerUser
+                        || Delegations.Any(d => (int)d["UserId"] == queue) ? queue : -1;
                 if (CurrentTabPosition == TabList.MyQueue)
                     return UserSession.UserDetails.UserId;
                 return Session["CurrentUserQueue"] == null ? -1 : (int)Session["CurrentUserQueue"];
@@ -198,13 +215,13 @@ namespace Express.Common.Web.Helper
             WritePager(pager, page, pages, url, extraQuery);
         }
 
-        /// <summary>Links to every page (url relative to the site's root, with the page number and extraQuery), the current one marked.</summary>
+        /// <summary>Links to every page (url relative to the site's root, with the page number, extraQuery and the visit), the current one marked.</summary>
         protected void WritePager(HtmlGenericControl pager, int page, int pages, string url, string extraQuery)
         {
             StringBuilder links = new StringBuilder();
             for (int n = 1; pages > 1 && n <= pages; n++)
                 links.Append(n == page ? "<span class=\"current\">" + n + "</span> "
-                    : "<a href=\"" + AppPath + url + "?Page=" + n + extraQuery + "\">" + n + "</a> ");
+                    : "<a href=\"" + AppPath + url + "?Page=" + n + extraQuery + "&" + PageStore.Field + "=" + PageVisit + "\">" + n + "</a> ");
             pager.InnerHtml = links.ToString();
         }
 

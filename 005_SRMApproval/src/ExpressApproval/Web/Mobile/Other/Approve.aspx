@@ -5,7 +5,7 @@
 <body>
   <form runat="server">
     <p><a href="../Default.aspx">Queue</a></p>
-    <div id="messages" runat="server"></div>
+    <div id="messages" runat="server" enableviewstate="false"></div>
     <logic:Equal ID="Equal3" runat="server" Property="IsActioned" Value="False">
     <logic:Equal ID="notFoundChk" runat="server" Property="WorkflowItemFound" Value="False">
       <div id="Div2" runat="server"><p>This work item is not in a queue you may see, or it is no longer open.</p></div>
