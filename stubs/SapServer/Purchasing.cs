@@ -116,7 +116,7 @@ namespace SapServer
         }
 
         /// <summary>A BAPIRLCORQ / BAPIRLCOPO row: the codes in REL_CODE1..8 with their texts.</summary>
-        static XElement Codes(XElement strategy, IEnumerable<string> codes, XElement key)
+        static XElement Codes(XElement strategy, IEnumerable<string> codes, IEnumerable<XElement> key)
         {
             XElement row = new XElement("item", key);
             int n = 0;
@@ -175,9 +175,9 @@ namespace SapServer
             XElement strategy = Strategy(server, requisition);
             XElement[] key = { new XElement("PREQ_NO", requisition.Attribute("number").Value), new XElement("PREQ_ITEM", (string)item.Element("PREQ_ITEM")) };
             call.Set("GENERAL_RELEASE_INFO", new[] { GeneralInfo(strategy, item, call["REL_CODE"], key) });
-            call.Set("RELEASE_ALREADY_POSTED", new[] { Codes(strategy, Released(item), new XElement("k", key)) });
-            call.Set("RELEASE_PREREQUISITES", new[] { Codes(strategy, Prerequisites(strategy, call["REL_CODE"]), new XElement("k", key)) });
-            call.Set("RELEASE_FINAL", new[] { Codes(strategy, new[] { (string)strategy.Elements("code").Last().Attribute("id") }, new XElement("k", key)) });
+            call.Set("RELEASE_ALREADY_POSTED", new[] { Codes(strategy, Released(item), key) });
+            call.Set("RELEASE_PREREQUISITES", new[] { Codes(strategy, Prerequisites(strategy, call["REL_CODE"]), key) });
+            call.Set("RELEASE_FINAL", new[] { Codes(strategy, new[] { (string)strategy.Elements("code").Last().Attribute("id") }, key) });
         }
 
         static XElement GeneralInfo(XElement strategy, XElement holder, string code, IEnumerable<XElement> key)
@@ -261,8 +261,8 @@ namespace SapServer
                 return;
             }
             XElement strategy = Strategy(server, order);
-            XElement key = new XElement("k", new XElement("PO_NUMBER", order.Attribute("number").Value));
-            call.Set("GENERAL_RELEASE_INFO", GeneralInfo(strategy, order, call["PO_REL_CODE"], key.Elements()));
+            XElement[] key = { new XElement("PO_NUMBER", order.Attribute("number").Value) };
+            call.Set("GENERAL_RELEASE_INFO", GeneralInfo(strategy, order, call["PO_REL_CODE"], key));
             call.Set("RELEASE_ALREADY_POSTED", Codes(strategy, Released(order), key));
             call.Set("RELEASE_PREREQUISITES", Codes(strategy, Prerequisites(strategy, call["PO_REL_CODE"]), key));
             call.Set("RELEASE_FINAL", new[] { Codes(strategy, new[] { (string)strategy.Elements("code").Last().Attribute("id") }, key) });

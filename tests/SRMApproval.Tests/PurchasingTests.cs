@@ -102,6 +102,8 @@ namespace SRMApproval.Tests
             var prerequisites = new GetReleaseInfo.BAPIRLCORQTable();
             var messages = new GetDetails.BAPIRETURNTable();
             new GetReleaseInfo.GetReleaseInfo(connection).Bapi_Requisition_Getrelinfo("00010", "0010000002", "20", ref general, ref posted, ref final, ref prerequisites, ref messages);
+            Assert.Equal(new[] { "0010000002/00010" }, new[] { general[0].Preq_No + "/" + general[0].Preq_Item, posted[0].Preq_No + "/" + posted[0].Preq_Item,
+                prerequisites[0].Preq_No + "/" + prerequisites[0].Preq_Item, final[0].Preq_No + "/" + final[0].Preq_Item }.Distinct());
             Assert.Equal("R1", general[0].Rel_Strat);
             Assert.Equal("Director", general[0].Rel_Cod_Tx);
             Assert.Equal("10", posted[0].Rel_Code1);
@@ -167,11 +169,12 @@ namespace SRMApproval.Tests
         [Fact]
         public void OrderReleaseInfo()
         {
-            GetReleaseInfo.BAPIRLGNRQ general;
+            GetReleaseInfoPO.BAPIRLGNPO general;
             GetReleaseInfoPO.BAPIRLCOPO posted, prerequisites;
             var final = new GetReleaseInfoPO.BAPIRLCOPOTable();
             var messages = new GetReleaseInfoPO.BAPIRETURNTable();
             new GetReleaseInfoPO.GetReleaseInfoPO(connection).Bapi_Po_Getrelinfo("D1", "4500000012", out general, out posted, out prerequisites, ref final, ref messages);
+            Assert.Equal(new[] { "4500000012" }, new[] { general.Po_Number, posted.Po_Number, prerequisites.Po_Number, final[0].Po_Number }.Distinct());
             Assert.Equal("P1", general.Rel_Strat);
             Assert.Equal("B1", posted.Rel_Code1);
             Assert.Equal("Buyer", posted.Rel_Cd_Tx1);

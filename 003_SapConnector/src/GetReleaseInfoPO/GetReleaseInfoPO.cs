@@ -6,7 +6,6 @@ namespace GetReleaseInfoPO
     using System.Xml.Serialization;
     using System.Xml.Schema;
     using SAP.Connector;
-    using BAPIRLGNPO = GetReleaseInfo.BAPIRLGNRQ;
     
     
     /// <summary>

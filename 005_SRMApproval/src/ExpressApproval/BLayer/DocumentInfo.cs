@@ -15,7 +15,7 @@ namespace ExpressApproval.BLayer
         public PurchaseOrderInfo(string itemId)
         {
             number = itemId;
-            GetReleaseInfo.BAPIRLGNRQ general;
+            GetReleaseInfoPO.BAPIRLGNPO general;
             GetReleaseInfoPO.BAPIRLCOPO posted, prerequisites;
             GetReleaseInfoPO.BAPIRLCOPOTable final = ReleaseInfo(out general, out posted, out prerequisites);
             BapiRelease.BAPIEKANTable addresses = new BapiRelease.BAPIEKANTable();
@@ -31,7 +31,7 @@ namespace ExpressApproval.BLayer
 
         public BapiRelease.BAPIEKKO Header { get; private set; }
 
-        GetReleaseInfoPO.BAPIRLCOPOTable ReleaseInfo(out GetReleaseInfo.BAPIRLGNRQ general, out GetReleaseInfoPO.BAPIRLCOPO posted, out GetReleaseInfoPO.BAPIRLCOPO prerequisites)
+        GetReleaseInfoPO.BAPIRLCOPOTable ReleaseInfo(out GetReleaseInfoPO.BAPIRLGNPO general, out GetReleaseInfoPO.BAPIRLCOPO posted, out GetReleaseInfoPO.BAPIRLCOPO prerequisites)
         {
             GetReleaseInfoPO.BAPIRLCOPOTable final = new GetReleaseInfoPO.BAPIRLCOPOTable();
             GetReleaseInfoPO.BAPIRETURNTable messages = new GetReleaseInfoPO.BAPIRETURNTable();
@@ -42,7 +42,7 @@ namespace ExpressApproval.BLayer
         /// <summary>The release codes already posted on the order: Code and Text.</summary>
         public DataTable GetApprovedByList()
         {
-            GetReleaseInfo.BAPIRLGNRQ general;
+            GetReleaseInfoPO.BAPIRLGNPO general;
             GetReleaseInfoPO.BAPIRLCOPO posted, prerequisites;
             ReleaseInfo(out general, out posted, out prerequisites);
             DataTable list = new DataTable();
