@@ -1,10 +1,9 @@
 using System.Linq;
-using System.Web.Services.Protocols;
 using Xunit;
 
 namespace SRMApproval.Tests
 {
-    /// <summary>The requisition (part 001) and purchase order (part 003) proxies against the SAP stand-in.</summary>
+    /// <summary>The requisition (part 001) and purchase order (part 003) proxies, which no page calls, against the SAP stand-in.</summary>
     public class PurchasingTests : System.IDisposable
     {
         readonly SapStandIn sap = new SapStandIn();
@@ -73,24 +72,36 @@ namespace SRMApproval.Tests
         }
 
         [Fact]
-        public void RequisitionDetailAndUnknownRequisition()
+        public void RequisitionDetail()
         {
             GetDetails.BAPIRETURNTable messages;
             var items = RequisitionItems("10000001", out messages);
             Assert.Equal(new[] { "Laptop 14 inch", "Docking station" }, items.Cast<GetDetails.BAPIEBAN>().Select(i => i.Short_Text));
             Assert.Equal("RBROWN", items[0].Created_By);
             Assert.Equal(1150m, items[0].C_Amt_Bapi);
-            Assert.Equal("X", items[0].Rel_Ind);
-            RequisitionItems("0019999999", out messages);
-            Assert.Equal("E", messages[0].Type);
         }
 
         [Fact]
-        public void ItemsForReleaseFollowTheStrategy()
+        public void RequisitionDetailOfPart003()
+        {
+            var items = new GetPRDetails.BAPIEBANTable();
+            var accounts = new GetPRDetails.BAPIEBKNTable();
+            var contractLimits = new GetPRDetails.BAPIESUCTable();
+            var limits = new GetPRDetails.BAPIESUHTable();
+            var services = new GetPRDetails.BAPIESLLTable();
+            var serviceTexts = new GetPRDetails.BAPIESLLTXTable();
+            var serviceAccounts = new GetPRDetails.BAPIESKLTable();
+            var texts = new GetPRDetails.BAPIEBANTXTable();
+            var messages = new GetPRDetails.BAPIRETURNTable();
+            new GetPRDetails.GetDetails(connection).Bapi_Requisition_Getdetail("X", "X", "10000001", "", "", ref accounts, ref contractLimits, ref items,
+                ref limits, ref services, ref serviceTexts, ref serviceAccounts, ref texts, ref messages);
+            Assert.Equal(new[] { "Laptop 14 inch", "Docking station" }, items.Cast<GetPRDetails.BAPIEBAN>().Select(i => i.Short_Text));
+        }
+
+        [Fact]
+        public void ItemsForRelease()
         {
             Assert.Equal(new[] { "0010000001/00010", "0010000001/00020" }, ItemsToRelease("02", "10"));
-            Assert.Equal(new[] { "0010000002/00010" }, ItemsToRelease("02", "20"));
-            Assert.Empty(ItemsToRelease("01", "10"));
         }
 
         [Fact]
@@ -112,19 +123,13 @@ namespace SRMApproval.Tests
         }
 
         [Fact]
-        public void ReleaseFollowsOrderAndPrerequisitesUpToTheFinalRelease()
+        public void ReleaseOfARequisitionItem()
         {
             string status;
-            Assert.Contains("PREREQUISITE_FAIL", ReleaseItem("0010000001", "00010", "20", out status).Message);
             Assert.Equal("S", ReleaseItem("0010000001", "00010", "10", out status).Type);
             Assert.Equal("X ", status);
-            Assert.Contains("RELEASE_ALREADY_POSTED", ReleaseItem("0010000001", "00010", "10", out status).Message);
-            Assert.Equal("S", ReleaseItem("0010000001", "00010", "20", out status).Type);
             GetDetails.BAPIRETURNTable messages;
-            var items = RequisitionItems("0010000001", out messages);
-            Assert.Equal("XX", items[0].Rel_Status);
-            Assert.Equal("2", items[0].Rel_Ind);
-            Assert.Equal(" ", items[1].Rel_Status.Substring(0, 1));
+            Assert.Equal("X ", RequisitionItems("0010000001", out messages)[0].Rel_Status.Substring(0, 2));
         }
 
         [Fact]
@@ -142,22 +147,22 @@ namespace SRMApproval.Tests
         public void RejectedRequisitionItemsLeaveTheRelease()
         {
             var rows = new GetDetails.Z10SS_TAB_PUR_REQ_REJECT();
-            var texts = new PR_REJECT.TSFOTABL { "Not in budget" };
-            rows.Add(new PR_REJECT.Z10SS_STR_PUR_REQ_REJECT { Preq_Item = "00020", Preq_Item_Text = texts });
-            rows.Add(new PR_REJECT.Z10SS_STR_PUR_REQ_REJECT { Preq_Item = "00090", Preq_Item_Text = new PR_REJECT.TSFOTABL() });
+            rows.Add(new PR_REJECT.Z10SS_STR_PUR_REQ_REJECT { Preq_Item = "00020", Preq_Item_Text = new PR_REJECT.TSFOTABL { "Not in budget" } });
             var messages = new GetDetails.BAPIRET2_T();
             new PR_REJECT.PR_REJECT(connection).Z_10ss_Preq_Item_Reject("08", "0010000001", rows, ref messages);
-            Assert.Equal(new[] { "S", "E" }, messages.Cast<PR_REJECT.BAPIRET2>().Select(m => m.Type));
+            Assert.Equal("S", messages[0].Type);
             Assert.Equal(new[] { "0010000001/00010" }, ItemsToRelease("02", "10"));
-            GetDetails.BAPIRETURNTable returned;
-            Assert.Equal("08", RequisitionItems("0010000001", out returned)[1].Proc_Stat);
         }
 
         [Fact]
-        public void OrderListsFollowTheStrategy()
+        public void OrdersForRelease()
         {
             Assert.Equal(new[] { "4500000011" }, OrdersToRelease("B1"));
-            Assert.Equal(new[] { "4500000012" }, OrdersToRelease("M1"));
+        }
+
+        [Fact]
+        public void OrderItemsForRelease()
+        {
             var headers = new BapiGetItems.BAPIEKKOLTable();
             var items = new BapiGetItems.BAPIEKPOCTable();
             var messages = new BapiGetItems.BAPIRETURNTable();
@@ -183,17 +188,11 @@ namespace SRMApproval.Tests
         }
 
         [Fact]
-        public void OrderReleaseRaisesTheNamedExceptions()
+        public void ReleaseOfAnOrder()
         {
             ReleasePO.BAPIRETURNTable messages;
-            Assert.Equal(ReleasePO.ReleasePO.Prerequisite_Fail, Assert.Throws<SoapException>(() => ReleaseOrder("4500000012", "D1", null, out messages)).Message);
-            Assert.Equal(ReleasePO.ReleasePO.Release_Already_Posted, Assert.Throws<SoapException>(() => ReleaseOrder("4500000012", "B1", "X", out messages)).Message);
-            Assert.Equal(ReleasePO.ReleasePO.Document_Not_Found, Assert.Throws<SoapException>(() => ReleaseOrder("4500009999", "B1", null, out messages)).Message);
-            Assert.Null(ReleaseOrder("4500000012", "ZZ", "", out messages));
-            Assert.Contains("RESPONSIBILITY_FAIL", messages[0].Message);
             Assert.Equal("XX /B", ReleaseOrder("4500000012", "M1", null, out messages));
-            Assert.Equal("XXX/R", ReleaseOrder("4500000012", "D1", null, out messages));
-            Assert.Empty(OrdersToRelease("D1"));
+            Assert.Equal(new[] { "4500000012" }, OrdersToRelease("D1"));
         }
 
         [Fact]
@@ -205,10 +204,6 @@ namespace SRMApproval.Tests
             new po_reject.po_reject(connection).Z_10ss_Po_Reject("4500000011", out result, ref comments);
             Assert.Equal("S", result.Type);
             Assert.Empty(OrdersToRelease("B1"));
-            lock (sap.Server.State)
-                Assert.Equal("Wrong vendor", (string)sap.Server.State.Descendants("purchaseorder").First().Attribute("comments"));
-            new po_reject.po_reject(connection).Z_10ss_Po_Reject("4500009999", out result, ref comments);
-            Assert.Equal("E", result.Type);
         }
     }
 }

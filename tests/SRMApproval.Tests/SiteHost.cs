@@ -46,17 +46,24 @@ namespace SRMApproval.Tests
             fastCgi = Start("fastcgi-mono-server4", "/applications=/:" + SiteDir + " /socket=tcp:127.0.0.1:" + fcgiPort);
             nginx = Start("nginx", "-c " + Path.Combine(run, "nginx.conf"));
 
-            // Wait until the site answers and has read the queues from SAP.
-            for (int i = 0; ; i++)
+            // Wait, two minutes at most, until the site answers and has read the queues from SAP.
+            string said = "nothing";
+            for (DateTime until = DateTime.UtcNow.AddMinutes(2); ; )
             {
                 try
                 {
-                    Browser browser = new Browser(Url);
-                    if (!browser.SignIn("JSMITH", "welcome1").Html.Contains("being read"))
+                    said = new Browser(Url).SignIn("JSMITH", "welcome1").Html;
+                    if (!said.Contains("being read"))
                         break;
                 }
-                catch (WebException) when (i < 120)
+                catch (WebException e)
                 {
+                    said = e.Message;
+                }
+                if (DateTime.UtcNow > until)
+                {
+                    Dispose();
+                    throw new TimeoutException("The site did not show the queues; it last said: " + said);
                 }
                 Thread.Sleep(1000);
             }
@@ -87,14 +94,13 @@ namespace SRMApproval.Tests
 
         public void Dispose()
         {
+            // A TERM lets nginx's master end its workers before it ends itself.
             foreach (Process process in new[] { nginx, fastCgi })
-                try
+                if (!process.HasExited)
                 {
-                    process.Kill();
-                    process.WaitForExit();
-                }
-                catch (InvalidOperationException)
-                {
+                    Process.Start("kill", "-TERM " + process.Id).WaitForExit();
+                    if (!process.WaitForExit(30000))
+                        process.Kill();
                 }
             Sap.Dispose();
             Directory.Delete(run, true);

@@ -64,38 +64,15 @@ namespace ExpressApproval.BLayer
     [Serializable]
     public class PurchaseRequisitionInfo
     {
-        public PurchaseRequisitionInfo(string number)
-        {
-            PRNumberShort = number.TrimStart('0');
-            GetDetails.BAPIEBANTable items = new GetDetails.BAPIEBANTable();
-            GetDetails.BAPIEBKNTable accounts = new GetDetails.BAPIEBKNTable();
-            GetDetails.BAPIESUCTable contractLimits = new GetDetails.BAPIESUCTable();
-            GetDetails.BAPIESUHTable limits = new GetDetails.BAPIESUHTable();
-            GetDetails.BAPIESLLTable services = new GetDetails.BAPIESLLTable();
-            GetDetails.BAPIESLLTXTable serviceTexts = new GetDetails.BAPIESLLTXTable();
-            GetDetails.BAPIESKLTable serviceAccounts = new GetDetails.BAPIESKLTable();
-            GetDetails.BAPIEBANTXTable texts = new GetDetails.BAPIEBANTXTable();
-            GetDetails.BAPIRETURNTable messages = new GetDetails.BAPIRETURNTable();
-            new GetDetails.GetDetails(SapLogon.ServiceConnection).Bapi_Requisition_Getdetail(string.Empty, string.Empty, number, string.Empty, string.Empty,
-                ref accounts, ref contractLimits, ref items, ref limits, ref services, ref serviceTexts, ref serviceAccounts, ref texts, ref messages);
-            Items = items;
-        }
-
         public GetDetails.BAPIEBANTable Items { get; private set; }
 
         public string PRNumberShort { get; private set; }
     }
 
-    /// <summary>A sales order a work item is about; no SAP function reads sales orders here, so it is what the work item tells.</summary>
+    /// <summary>A sales order a work item is about.</summary>
     [Serializable]
     public class SalesOrderInfo
     {
-        public SalesOrderInfo(global::BLayer.UserQueue item)
-        {
-            SalesOrderId = item.ItemId;
-            Header = new CommonRfcStructure(new XElement("HEADER", new XElement("CREATED_BY", item.WorkflowItem.Wi_Creator)));
-        }
-
         public CommonRfcStructure Header { get; private set; }
 
         public string SalesOrderId { get; private set; }

@@ -1,13 +1,11 @@
 namespace Common.Web.InputControls
 {
     /// <summary>
-    /// A text box that checks what was typed: a Required box must not be empty, and the text may
-    /// hold at most MaxLength characters (0: no limit). Caption names the box in the reason.
+    /// A text box that checks what was typed: the text may hold at most MaxLength characters
+    /// (0: no limit). Caption names the box in the reason.
     /// </summary>
     public class TextBox : System.Web.UI.WebControls.TextBox
     {
-        public bool Required { get; set; }
-
         public string Caption { get; set; }
 
         public bool IsValidData
@@ -20,8 +18,6 @@ namespace Common.Web.InputControls
         {
             get
             {
-                if (Required && Text.Trim().Length == 0)
-                    return "Please enter " + (Caption ?? "a value") + ".";
                 if (MaxLength > 0 && Text.Length > MaxLength)
                     return (Caption ?? "The text") + " may hold at most " + MaxLength + " characters.";
                 return null;
