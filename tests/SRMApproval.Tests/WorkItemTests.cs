@@ -117,8 +117,11 @@ namespace SRMApproval.Tests
                 Page page = browser.Get("Mobile/Approve.aspx?Id=" + id);
                 Assert.Contains("/Mobile/Other/Approve.aspx?WorkflowItemId=" + id, page.Url);
                 page = browser.Get(HttpUtility.HtmlDecode(Regex.Match(page.Html, "href=\"([^\"]*ForwardToSelectUser[^\"]*)\"").Groups[1].Value).Replace("../", "Mobile/"));
-                page = browser.Post(page, "txtLastName", "Adm", "cmdSearch", "Search");
-                page = browser.Get(page.Link(@"[^""]*ForwardTo\.aspx"));
+                // The first search finds ADMIN by name; the second lists everyone, ADMIN on page 2.
+                page = browser.Post(page, "txtLastName", id == "000000500104" ? "Adm" : "", "cmdSearch", "Search");
+                if (id == "000000500109")
+                    page = browser.Get(page.Link(@"mobile/helper/ForwardToSelectUser\.aspx\?Page=2"));
+                page = browser.Get(page.Link(@"[^""]*ForwardTo\.aspx[^""]*ADMIN"));
                 Assert.Contains("Forward to ADMIN", page.Text);
                 page = browser.Post(page, "txtComments", "For you", "cmdForward", "Forward");
                 Assert.Contains("successfully been forwarded to ADMIN", page.Text);
