@@ -38,10 +38,9 @@ namespace ExpressApproval.Web.Helper
                 if (userQueueItem == null && WorkflowItemId != null)
                 {
                     int me = UserSession.UserDetails.UserId;
-                    List<int> visible = Delegations.Select(d => (int)d["UserId"]).ToList();
                     userQueueItem = global::BLayer.UserQueue.GetAllQueueItems().Where(q => q.WorkflowItemId == WorkflowItemId)
                         .OrderBy(q => q.UserId == me ? 0 : 1)
-                        .FirstOrDefault(q => q.UserId == me || visible.Contains(q.UserId) || IsAdminOrPowerUser);
+                        .FirstOrDefault(q => MayViewQueue(q.UserId));
                 }
                 return userQueueItem;
             }

@@ -136,8 +136,7 @@ namespace Express.Common.Web.Helper
             {
                 int queue;
                 if (int.TryParse(Request.QueryString["Queue"], out queue))
-                    Session["CurrentUserQueue"] = queue == UserSession.UserDetails.UserId || IsAdminOrPowerUser
-                        || Delegations.Any(d => (int)d["UserId"] == queue) ? queue : -1;
+                    Session["CurrentUserQueue"] = MayViewQueue(queue) ? queue : -1;
                 if (CurrentTabPosition == TabList.MyQueue)
                     return UserSession.UserDetails.UserId;
                 return Session["CurrentUserQueue"] == null ? -1 : (int)Session["CurrentUserQueue"];
@@ -149,6 +148,12 @@ namespace Express.Common.Web.Helper
         protected DataRow[] Delegations
         {
             get { return LookupCache.Profile.tblDelegate.Select("DelegateUserId=" + UserSession.UserDetails.UserId); }
+        }
+
+        /// <summary>Whether the signed-in user may see that user's queue: their own, one a delegation lets them see, or any for an admin or power user.</summary>
+        protected bool MayViewQueue(int userId)
+        {
+            return userId == UserSession.UserDetails.UserId || IsAdminOrPowerUser || Delegations.Any(d => (int)d["UserId"] == userId);
         }
 
         public bool ViewDelegatesTab
