@@ -183,15 +183,18 @@ namespace SapServer
             if (call["USER_ID"].Length > 0)
                 targets.Add(call["USER_ID"]);
             string unknown = targets.FirstOrDefault(t => server.FindUser(t) == null);
+            string user = call.User("CURRENT_USER");
             if (!IsOpen(wi))
                 Fail(call, "Work item " + wi.Attribute("id").Value + " is not open");
+            else if (!Agents(wi).Contains(user))
+                Fail(call, "User " + user + " is not an agent of work item " + wi.Attribute("id").Value);
             else if (targets.Count == 0 || unknown != null)
                 Fail(call, "User " + unknown + " does not exist");
             else
             {
                 wi.Elements("agent").Remove();
                 wi.Add(targets.Select(t => new XElement("agent", t.ToUpperInvariant())));
-                wi.SetAttributeValue("forwardedby", call.User("CURRENT_USER"));
+                wi.SetAttributeValue("forwardedby", user);
                 wi.SetAttributeValue("actualagent", null);
                 SetStatus(call, wi, "READY");
             }
