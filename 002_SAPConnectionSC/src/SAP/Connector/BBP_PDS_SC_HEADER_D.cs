@@ -230,7 +230,7 @@ namespace SAPConnectionSC
 			}
 		}
 	
-		[RfcFieldAttribute(AbapName="CREATED_AT",RfcType=RFCTYPE.RFCTYPE_STRING,Length=8,Length2=8,Offset=116,Offset2=216)] [XmlElement("CREATED_AT",Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] public string Created_At
+		[RfcFieldAttribute(AbapName="CREATED_AT",RfcType=RFCTYPE.RFCTYPE_CHAR,Length=8,Length2=8,Offset=116,Offset2=216)] [XmlElement("CREATED_AT",Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] public string Created_At
 		{
 			get
 			{
