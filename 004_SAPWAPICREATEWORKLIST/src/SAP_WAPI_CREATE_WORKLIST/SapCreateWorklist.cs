@@ -309,7 +309,7 @@ public class SWR_WIHDR : SAPStructure
    }
    
    string _Wi_Crtts;
-   [RfcField(AbapName="WI_CRTTS", RfcType=RFCTYPE.RFCTYPE_CHAR, Length=11, Length2=11, Decimals=7, Offset=600, Offset2=1200)]
+   [RfcField(AbapName="WI_CRTTS", RfcType=RFCTYPE.RFCTYPE_BCD, Length=11, Length2=11, Decimals=7, Offset=600, Offset2=1200)]
    [XmlElement("WI_CRTTS", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] 
    public String Wi_Crtts
    {
