@@ -51,7 +51,7 @@ namespace ExpressApproval.Web.Mobile.Helper
         {
             get
             {
-                return UserQueueItem.WorkflowType == BLayer.WorkflowTypeEnum.ShoppingCartPR;
+                return UserQueueItem != null && UserQueueItem.WorkflowType == BLayer.WorkflowTypeEnum.ShoppingCartPR;
             }
         }
 
@@ -67,7 +67,7 @@ namespace ExpressApproval.Web.Mobile.Helper
         {
             get
             {
-                return UserQueueItem.WorkflowType == BLayer.WorkflowTypeEnum.LineItem && BLayerCommon.SystemSetting.GetSetting(BLayerCommon.SystemSetting.SettingKeyBoolean.PO_SHOW_APPROVAL_HISTORY);
+                return UserQueueItem != null && UserQueueItem.WorkflowType == BLayer.WorkflowTypeEnum.LineItem && BLayerCommon.SystemSetting.GetSetting(BLayerCommon.SystemSetting.SettingKeyBoolean.PO_SHOW_APPROVAL_HISTORY);
             }
         }
     }
