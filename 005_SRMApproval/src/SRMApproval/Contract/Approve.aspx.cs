@@ -102,6 +102,7 @@ namespace SRMApproval.Contract
 
 			if (UserQueueItem != null)
 			{
+				ContractNumber = UserQueueItem.ItemId;
 				if (SRMContractDetails == null || 
 					SRMContractDetails.ContractNumber != ContractNumber)
 				{
