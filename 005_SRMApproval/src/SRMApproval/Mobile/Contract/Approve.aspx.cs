@@ -39,6 +39,7 @@ namespace SRMApproval.Mobile.Contract
 
             if (this.UserQueueItem != null)
             {
+                this.ContractNumber = this.UserQueueItem.ItemId;
                 if (this.SRMContractDetails == null || this.SRMContractDetails.ContractNumber != this.ContractNumber)
                 {
                     // New Object is about to be loaded so we need reset the page to 1.
