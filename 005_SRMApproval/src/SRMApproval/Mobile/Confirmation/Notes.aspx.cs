@@ -26,7 +26,7 @@ namespace SRMApproval.Mobile.Confirmation
             {
                 // In Case we moved away to some other page like 
                 // Print View - we need to reconstruct workflow construct
-                if (this.SRMConfirmationDetails == null)
+                if (this.SRMConfirmationDetails == null || this.SRMConfirmationDetails.ConfirmationNo != this.UserQueueItem.ItemId)
                     this.SRMConfirmationDetails = new SRMConfirmation(this.UserQueueItem.WorkflowItemId, this.UserQueueItem.ItemId);
 
                 this.lblApprovalNotes.Text = this.SRMConfirmationDetails.ApprovalNotes(this.ParentGuid);

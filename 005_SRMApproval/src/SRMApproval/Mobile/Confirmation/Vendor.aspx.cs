@@ -20,7 +20,7 @@ namespace SRMApproval.Mobile.Confirmation
 
             if (this.UserQueueItem != null)
             {
-                if (this.SRMConfirmationDetails == null)
+                if (this.SRMConfirmationDetails == null || this.SRMConfirmationDetails.ConfirmationNo != this.UserQueueItem.ItemId)
                     this.SRMConfirmationDetails = new SRMConfirmation(this.UserQueueItem.WorkflowItemId, this.UserQueueItem.ItemId);
             }
         }

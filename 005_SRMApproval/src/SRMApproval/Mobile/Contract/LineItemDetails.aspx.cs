@@ -22,7 +22,7 @@ namespace SRMApproval.Mobile.Contract
 
             if (UserQueueItem != null)
             {
-                if (SRMContractDetails == null)
+                if (SRMContractDetails == null || SRMContractDetails.ContractNumber != UserQueueItem.ItemId)
                     SRMContractDetails = new SRMContract(UserQueueItem.WorkflowItemId, UserQueueItem.ItemId);
 
                 ItemDetails = SRMContractDetails.GetItem(ItemGuid);

@@ -21,7 +21,7 @@ namespace SRMApproval.Mobile.Contract
 
             if (UserQueueItem != null)
             {
-                if (SRMContractDetails == null)
+                if (SRMContractDetails == null || SRMContractDetails.ContractNumber != UserQueueItem.ItemId)
                     SRMContractDetails = new SRMContract(UserQueueItem.WorkflowItemId, UserQueueItem.ItemId);
 
                 lblApprovalNotes.Text = SRMContractDetails.ApprovalNotes(ParentGuid);

@@ -25,7 +25,7 @@ namespace SRMApproval.Mobile.PurchaseOrder
                 return;
             if (UserQueueItem != null)
             {
-                if (SRMPurchaseOrderDetails == null)
+                if (SRMPurchaseOrderDetails == null || SRMPurchaseOrderDetails.PurchaseOrderNumber != UserQueueItem.ItemId)
                     SRMPurchaseOrderDetails = new SRMPurchaseOrder(UserQueueItem.WorkflowItemId, UserQueueItem.ItemId);
             }
         }	

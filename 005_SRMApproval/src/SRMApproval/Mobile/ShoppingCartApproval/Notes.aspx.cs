@@ -33,7 +33,7 @@ namespace SRMApproval.Mobile.ShoppingCartApproval
             if (this.UserQueueItem != null)
             {
                 this.ShoppingCartId = UserQueueItem.ItemId;
-                if (this.ShoppingCartDetails == null)
+                if (this.ShoppingCartDetails == null || this.ShoppingCartDetails.ShoppingCartId != this.ShoppingCartId)
                 {
                     this.ShoppingCartDetails = new ShoppingCartNew(UserQueueItem.WorkflowItemId, ShoppingCartId);
                 }
