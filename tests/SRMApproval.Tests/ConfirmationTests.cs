@@ -74,6 +74,7 @@ namespace SRMApproval.Tests
             page = browser.Post(browser.Get("Mobile/Confirmation/Approve.aspx?WorkflowItemId=000000800104"), "txtPasswordStd", "welcome4", "btnReject", "Reject");
             Assert.Contains("The confirmation has been actioned.", page.Text);
             Assert.Equal("REJECTED", Status("5000000404"));
+            Assert.Contains("Price 310.00 (was 225.00)", browser.Get(links.First(l => l.Contains("LineItemDetails"))).Text);
         }
     }
 }

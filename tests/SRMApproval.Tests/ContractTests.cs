@@ -38,6 +38,7 @@ namespace SRMApproval.Tests
             Assert.Contains("The contract has been actioned.", page.Text);
             Assert.Equal("APPROVED", Status("4400000502"));
             Assert.DoesNotContain("Approve contract 4400000502", browser.Get("Default.aspx?Tab=MyQueue&Mode=Excel").Text);
+            Assert.Contains("Contract 4400000501: Framework contract 1", browser.Get("Contract/Approve.aspx?Page=2&WorkflowItemId=000000900101").Text);
         }
 
         [Fact]

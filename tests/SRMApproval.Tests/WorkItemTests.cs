@@ -146,6 +146,7 @@ namespace SRMApproval.Tests
             Assert.Contains("successfully been actioned", page.Text);
             Assert.DoesNotContain("refused", page.Text);
             Assert.Equal("0001", (string)Item("000000500105").Attribute("decision"));
+            Assert.Contains("This work item is not in a queue you may see", browser.Get("Mobile/Helper/AssignedTo.aspx?WorkflowItemId=000000500105").Text);
         }
     }
 }
