@@ -108,7 +108,6 @@ namespace SRMApproval.Contract
 				{
 					CurrentStatelessPage = 1;
 					SRMContractDetails = new SRMContract(UserQueueItem.WorkflowItemId, UserQueueItem.ItemId);
-					ContractNumber = SRMContractDetails.ContractNumber;
 				}
 
 				lblApprovalNotes.Text = SRMContractDetails.ApprovalNotes(SRMContractDetails.Header.GetString("GUID"));

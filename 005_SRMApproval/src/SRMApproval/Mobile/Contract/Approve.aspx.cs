@@ -45,7 +45,6 @@ namespace SRMApproval.Mobile.Contract
                     // New Object is about to be loaded so we need reset the page to 1.
                     this.CurrentStatelessPage = 1;
                     this.SRMContractDetails = new SRMContract(this.UserQueueItem.WorkflowItemId, this.UserQueueItem.ItemId);
-                    this.ContractNumber = this.SRMContractDetails.ContractNumber;
                 }
 
                 // To Get data by paging.
